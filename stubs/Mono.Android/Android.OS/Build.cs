@@ -1,0 +1,17 @@
+// Stand-in for android.os.Build: the device's identity and API level, which a run may set.
+namespace Android.OS {
+	public enum BuildVersionCodes {
+		Kitkat = 19, Lollipop = 21, LollipopMr1 = 22, M = 23, N = 24, NMr1 = 25, O = 26, OMr1 = 27, P = 28, Q = 29, R = 30
+	}
+
+	public static class Build {
+		public static string Manufacturer { get; set; } = "Stand-in";
+		public static string Model { get; set; } = "Stand-in Device";
+		public static string Id { get; set; } = "STANDIN.1";
+
+		public static class VERSION {
+			public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.P;
+			public static string Release { get; set; } = "9";
+		}
+	}
+}
