@@ -1,0 +1,58 @@
+// Stand-in for android.content.Intent and ComponentName: plain objects that keep what they are given.
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.Content {
+	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
+	public sealed class ComponentName : Java.Lang.Object {
+		public ComponentName (string pkg, string cls) { PackageName = pkg; ClassName = cls; }
+		public ComponentName (Context pkg, string cls) : this (pkg == null ? null : Stubs.AndroidHost.PackageName, cls) { }
+		public ComponentName (Context pkg, Type cls) : this (pkg, cls.FullName) { ManagedType = cls; }
+		public string PackageName { get; }
+		public string ClassName { get; }
+		/// <summary>Stand-in only: the managed activity type, when the intent was made from one.</summary>
+		public Type ManagedType { get; }
+	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object {
+		public const string ActionMain = "android.intent.action.MAIN";
+		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+
+		public Intent () { }
+		public Intent (string action) { Action = action; }
+		public Intent (Context packageContext, Type type) { Component = new ComponentName (packageContext, type); }
+		public Intent (Intent o)
+		{
+			Action = o.Action;
+			Component = o.Component;
+			Extras = o.Extras == null ? null : new Bundle (o.Extras);
+		}
+
+		public string Action { get; set; }
+		public ComponentName Component { get; set; }
+		public Bundle Extras { get; private set; }
+
+		public Intent SetAction (string action) { Action = action; return this; }
+		public Intent SetComponent (ComponentName component) { Component = component; return this; }
+		public Intent SetClass (Context packageContext, Type cls) { Component = new ComponentName (packageContext, cls); return this; }
+		public Intent SetClassName (string packageName, string className) { Component = new ComponentName (packageName, className); return this; }
+
+		Bundle Ensure () => Extras ?? (Extras = new Bundle ());
+
+		public Intent PutExtra (string name, string value) { Ensure ().PutString (name, value); return this; }
+		public Intent PutExtra (string name, int value) { Ensure ().PutInt (name, value); return this; }
+		public Intent PutExtra (string name, bool value) { Ensure ().PutBoolean (name, value); return this; }
+		public Intent PutExtra (string name, IParcelable value) { Ensure ().PutParcelable (name, value); return this; }
+		public Intent PutExtras (Bundle extras) { Ensure ().PutAll (extras); return this; }
+
+		public bool HasExtra (string name) => Extras != null && Extras.ContainsKey (name);
+		public string GetStringExtra (string name) => Extras?.GetString (name);
+		public int GetIntExtra (string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt (name, defaultValue);
+		public bool GetBooleanExtra (string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean (name, defaultValue);
+		public Java.Lang.Object GetParcelableExtra (string name) => Extras?.GetParcelable (name) as Java.Lang.Object;
+		public void RemoveExtra (string name) => Extras?.Remove (name);
+	}
+}

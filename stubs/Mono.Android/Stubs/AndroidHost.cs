@@ -1,0 +1,183 @@
+// Stand-in for the Android device and OS as an app sees them: launch, activities and their results, the main
+// looper's clock, and the device settings that a run may set. Not Android; does what the project's calls need.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Android.Content;
+using Android.OS;
+
+namespace Stubs {
+	public static class AndroidHost {
+		static readonly List<(long Due, long Seq, object Owner, Action Action)> queue = new List<(long, long, object, Action)> ();
+		static long seq;
+
+		public static Application Application { get; private set; }
+		public static string PackageName { get; set; } = "com.renlemex.traveller";
+
+		/// <summary>The activity stack, top last.</summary>
+		public static List<Activity> Activities { get; } = new List<Activity> ();
+		public static Activity CurrentActivity => Activities.LastOrDefault ();
+
+		/// <summary>Intents that went to other apps, in order.</summary>
+		public static List<Intent> ExternalIntents { get; } = new List<Intent> ();
+
+		/// <summary>Actions that some installed app handles (for intents to other apps).</summary>
+		public static HashSet<string> HandledActions { get; } = new HashSet<string> ();
+
+		/// <summary>Milliseconds on the main looper's clock.</summary>
+		public static long Now { get; private set; }
+
+		/// <summary>A fresh device: no app, empty stack, clock at 0, default settings.</summary>
+		public static void Reset ()
+		{
+			Application = null;
+			Activities.Clear ();
+			ExternalIntents.Clear ();
+			HandledActions.Clear ();
+			queue.Clear ();
+			Now = 0;
+			Android.OS.Build.VERSION.SdkInt = BuildVersionCodes.P;
+			ResetHooks?.Invoke ();
+		}
+
+		/// <summary>Other stand-ins register what Reset clears of theirs.</summary>
+		public static event Action ResetHooks;
+
+		/// <summary>Launches the app in the assembly: its [Application] class through OnCreate, then its main launcher
+		/// activity with a launcher intent (and the given extras).</summary>
+		public static Activity Launch (Assembly app, Bundle extras = null)
+		{
+			var appType = app.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null);
+			if (appType == null)
+				appType = AppDomain.CurrentDomain.GetAssemblies ().SelectMany (SafeTypes)
+					.FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null && typeof (Application).IsAssignableFrom (t));
+			StartApplication (appType ?? typeof (Application));
+			var main = app.GetTypes ().First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
+			var intent = new Intent (Intent.ActionMain);
+			intent.SetComponent (new ComponentName (Application, main));
+			if (extras != null)
+				intent.PutExtras (extras);
+			return StartActivity (Application, intent, -1);
+		}
+
+		/// <summary>Makes the application object and runs its OnCreate.</summary>
+		public static Application StartApplication (Type appType)
+		{
+			var ctor = appType.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+				new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) }, null);
+			Application = ctor != null && appType.GetConstructor (Type.EmptyTypes) == null
+				? (Application) ctor.Invoke (new object [] { IntPtr.Zero, Android.Runtime.JniHandleOwnership.DoNotTransfer })
+				: (Application) Activator.CreateInstance (appType, true);
+			if (Application.Handle == IntPtr.Zero)
+				typeof (Java.Lang.Object).GetMethod ("SetHandle", BindingFlags.Instance | BindingFlags.NonPublic)
+					.Invoke (Application, new object [] { Jvm.NewSelf (Application), Android.Runtime.JniHandleOwnership.DoNotTransfer });
+			Application.OnCreate ();
+			return Application;
+		}
+
+		static IEnumerable<Type> SafeTypes (Assembly a)
+		{
+			try { return a.GetTypes (); } catch (ReflectionTypeLoadException e) { return e.Types.Where (t => t != null); }
+		}
+
+		/// <summary>The activity type an intent names: a managed type, or a Java-library stand-in activity found by its
+		/// JNI class name; null for an intent to another app.</summary>
+		public static Type ResolveActivity (Intent intent)
+		{
+			var c = intent.Component;
+			if (c == null)
+				return null;
+			if (c.ManagedType != null)
+				return c.ManagedType;
+			var jc = Jvm.FindClass (c.ClassName);
+			if (jc.StubType != null && typeof (Activity).IsAssignableFrom (jc.StubType))
+				return jc.StubType;
+			return AppDomain.CurrentDomain.GetAssemblies ().SelectMany (SafeTypes).FirstOrDefault (t =>
+				typeof (Activity).IsAssignableFrom (t) && !t.IsAbstract &&
+				(t.FullName == c.ClassName || t.GetCustomAttribute<ActivityAttribute> ()?.Name == c.ClassName));
+		}
+
+		/// <summary>Starts an activity: makes it, runs OnCreate, OnStart, OnResume. An intent for another app is kept
+		/// in ExternalIntents when some installed app handles it, else ActivityNotFoundException.</summary>
+		public static Activity StartActivity (Context caller, Intent intent, int requestCode)
+		{
+			var type = ResolveActivity (intent);
+			if (type == null) {
+				if (intent.Action == null || !HandledActions.Contains (intent.Action))
+					throw new ActivityNotFoundException ("No Activity found to handle " + (intent.Action ?? intent.Component?.ClassName));
+				ExternalIntents.Add (intent);
+				return null;
+			}
+			var a = (Activity) Activator.CreateInstance (type, true);
+			a.Intent = intent;
+			a.Caller = caller as Activity;
+			a.RequestCode = requestCode;
+			CurrentActivity?.RunPause ();
+			Activities.Add (a);
+			a.RunCreate (null);
+			if (!a.IsFinishing) {
+				a.RunStart ();
+				a.RunResume ();
+			}
+			return a;
+		}
+
+		/// <summary>Finishes an activity; one started for a result delivers it to its caller's OnActivityResult.</summary>
+		public static void Finish (Activity a)
+		{
+			if (a.IsFinishing)
+				return;
+			a.IsFinishing = true;
+			bool top = CurrentActivity == a;
+			Activities.Remove (a);
+			a.RunPause ();
+			a.RunStop ();
+			a.RunDestroy ();
+			if (a.Caller != null && a.RequestCode >= 0)
+				a.Caller.RunActivityResult (a.RequestCode, a.ResultCode, a.ResultData);
+			if (top)
+				CurrentActivity?.RunResume ();
+		}
+
+		/// <summary>Delivers a new intent to the running activity (a notification tapped while the app runs).</summary>
+		public static void DeliverNewIntent (Intent intent) => CurrentActivity.RunNewIntent (intent);
+
+		// ---- the main looper ----
+
+		internal static void Schedule (object owner, Action action, long delayMillis)
+		{
+			queue.Add ((Now + Math.Max (0, delayMillis), seq++, owner, action));
+		}
+
+		internal static void Unschedule (object owner) => queue.RemoveAll (m => m.Owner == owner);
+
+		/// <summary>Advances the clock, running each message as it falls due.</summary>
+		public static void Advance (long millis)
+		{
+			long end = Now + millis;
+			while (true) {
+				var due = queue.Where (m => m.Due <= end).OrderBy (m => m.Due).ThenBy (m => m.Seq).FirstOrDefault ();
+				if (due.Action == null)
+					break;
+				queue.Remove (due);
+				Now = Math.Max (Now, due.Due);
+				due.Action ();
+			}
+			Now = end;
+		}
+
+		/// <summary>Runs the messages due now.</summary>
+		public static void RunPending () => Advance (0);
+
+		public static int PendingMessages => queue.Count;
+	}
+}
+
+namespace Android.Content {
+	[Android.Runtime.Register ("android/content/ActivityNotFoundException", DoNotGenerateAcw = true)]
+	public class ActivityNotFoundException : Java.Lang.RuntimeException {
+		public ActivityNotFoundException (string message) : base (message) { }
+	}
+}
