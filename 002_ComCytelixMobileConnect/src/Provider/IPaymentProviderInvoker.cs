@@ -1,6 +1,7 @@
 using System;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Cytelix.Mobile.Connect.Provider {
 	[global::Android.Runtime.RegisterAttribute ("com/cytelix/mobile/connect/provider/IPaymentProvider", DoNotGenerateAcw=true)]

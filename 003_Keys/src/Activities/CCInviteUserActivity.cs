@@ -6,13 +6,6 @@ using Android.Views;
 using Android.Widget;
 using Android.Support.V7.App;
 using System;
-using static Com.Cometchat.Pro.Androidwrapper.Calls;
-using static Com.Cometchat.Pro.Androidwrapper.Users;
-using static Com.Cometchat.Pro.Androidwrapper.Groups;
-using Com.Cometchat.Pro.Core;
-using Com.Cometchat.Pro.Models;
-using Com.Cometchat.Pro.Exceptions;
-using cometchatbindingapp.SampleApp.Activity;
 
 namespace Activities
 {
@@ -67,7 +60,7 @@ namespace Activities
         }
 
         [Register(".ctor", "()V", "")]
-        public CCInviteUserActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CCInviteUserActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // When a derived managed type already caused the Java object to be created, the handle
             // is set and a second Java instance must not be made.

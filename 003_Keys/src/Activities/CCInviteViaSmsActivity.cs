@@ -5,14 +5,7 @@ using Android.Runtime;
 using Android.Support.V7.App;
 using Android.Support.V7.Widget;
 using Java.Lang;
-using Mobisys.Invite;
-using Mobisys.Invite.Model;
-using Mobisys.Invite.Widget;
-using static Com.Cometchat.Pro.Androidwrapper.Groups;
 using System;
-using Com.Cometchat.Pro.Core;
-using Com.Cometchat.Pro.Models;
-using Com.Cometchat.Pro.Exceptions;
 
 namespace Activities
 {
@@ -55,7 +48,7 @@ namespace Activities
         }
 
         [Register(".ctor", "()V", "")]
-        public CCInviteViaSmsActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CCInviteViaSmsActivity() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips Java construction when the handle was already set by a subclass's creation
             // path.

@@ -223,7 +223,7 @@ namespace Models
 			}
 		}
 
-		public static IList<Groups> AllGroups {
+		public static unsafe IList<Groups> AllGroups {
 			// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Groups']/method[@name='getAllGroups' and count(parameter)=0]"
 			[Register ("getAllGroups", "()Ljava/util/List;", "GetGetAllGroupsHandler")]
 			get {
@@ -234,7 +234,7 @@ namespace Models
 		}
 
 
-		public static string AllGroupsQuery {
+		public static unsafe string AllGroupsQuery {
 			// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Groups']/method[@name='getAllGroupsQuery' and count(parameter)=0]"
 			[Register ("getAllGroupsQuery", "()Ljava/lang/String;", "GetGetAllGroupsQueryHandler")]
 			get {
@@ -242,7 +242,7 @@ namespace Models
 			}
 		}
 
-		public static IList<Groups> AllJoinedGroups {
+		public static unsafe IList<Groups> AllJoinedGroups {
 			// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Groups']/method[@name='getAllJoinedGroups' and count(parameter)=0]"
 			[Register ("getAllJoinedGroups", "()Ljava/util/List;", "GetGetAllJoinedGroupsHandler")]
 			get {
@@ -251,7 +251,7 @@ namespace Models
 		}
 
 
-		public static int UnreadGroupsCount {
+		public static unsafe int UnreadGroupsCount {
 			// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Groups']/method[@name='getUnreadGroupsCount' and count(parameter)=0]"
 			[Register ("getUnreadGroupsCount", "()I", "GetGetUnreadGroupsCountHandler")]
 			get {

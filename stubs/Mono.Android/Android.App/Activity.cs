@@ -80,6 +80,28 @@ namespace Android.App {
 		}
 
 		public virtual void Finish () => AndroidHost.Finish (this);
+
+		Android.Views.Window window;
+		/// <summary>The activity's window: decor view with the content frame, status bar colour.</summary>
+		public Android.Views.Window Window => window ?? (window = new Android.Views.Window (this));
+
+		/// <summary>The activity's theme ([Activity] Theme, else the application's) from the app's resources.</summary>
+		public virtual Android.Content.Res.Resources.Theme Theme => new Android.Content.Res.Resources.Theme (GetType ());
+
+		public Android.Views.View FindViewById (int id) => Window.DecorView.FindViewById (id);
+
+		/// <summary>The view fills the content frame (Android.Resource.Id.Content).</summary>
+		public virtual void SetContentView (Android.Views.View view)
+		{
+			var content = (Android.Views.ViewGroup) FindViewById (Android.Resource.Id.Content);
+			content.RemoveAllViews ();
+			content.AddView (view, new Android.Widget.FrameLayout.LayoutParams (-1, -1));
+		}
+
+		/// <summary>Asks the user; the request waits in AndroidHost.PermissionRequests until the run answers it.</summary>
+		public void RequestPermissions (string [] permissions, int requestCode) => AndroidHost.PermissionRequests.Add ((this, permissions, requestCode));
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [GeneratedEnum] Android.Content.PM.Permission [] grantResults) { }
 	}
 }
 

@@ -13,5 +13,22 @@ namespace Android.Content {
 
 		/// <summary>Starts the activity the intent names on the host.</summary>
 		public virtual void StartActivity (Intent intent) => AndroidHost.StartActivity (this, intent, -1);
+
+		public const string NotificationService = "notification";
+		public const string ClipboardService = "clipboard";
+
+		public virtual string PackageName => AndroidHost.PackageName;
+		public virtual Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.PackageManager ();
+
+		/// <summary>Granted when the host's GrantedPermissions holds the permission.</summary>
+		public virtual Android.Content.PM.Permission CheckSelfPermission (string permission)
+			=> AndroidHost.GrantedPermissions.Contains (permission) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
+
+		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => Stubs.SharedPreferences.Open (name);
+
+		/// <summary>The app's system services ("notification": its NotificationManager; "clipboard": the device's); null for others.</summary>
+		public virtual Java.Lang.Object GetSystemService (string name)
+			=> name == NotificationService ? Android.App.NotificationManager.ForApp ()
+				: name == ClipboardService ? ClipboardManager.Device : null;
 	}
 }

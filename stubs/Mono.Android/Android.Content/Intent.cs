@@ -6,7 +6,7 @@ using Android.Runtime;
 
 namespace Android.Content {
 	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
-	public sealed class ComponentName : Java.Lang.Object {
+	public sealed class ComponentName : Java.Lang.Object, IParcelable {
 		public ComponentName (string pkg, string cls) { PackageName = pkg; ClassName = cls; }
 		public ComponentName (Context pkg, string cls) : this (pkg == null ? null : Stubs.AndroidHost.PackageName, cls) { }
 		public ComponentName (Context pkg, Type cls) : this (pkg, cls.FullName) { ManagedType = cls; }
@@ -17,12 +17,22 @@ namespace Android.Content {
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object {
+	public class Intent : Java.Lang.Object, IParcelable {
 		public const string ActionMain = "android.intent.action.MAIN";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
+		public const string CategoryDefault = "android.intent.category.DEFAULT";
+		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionSend = "android.intent.action.SEND";
+		public const string ActionChooser = "android.intent.action.CHOOSER";
+		public const string ExtraStream = "android.intent.extra.STREAM";
+		public const string ExtraText = "android.intent.extra.TEXT";
+		public const string ExtraIntent = "android.intent.extra.INTENT";
+		public const string ExtraTitle = "android.intent.extra.TITLE";
 
 		public Intent () { }
 		public Intent (string action) { Action = action; }
+		public Intent (string action, Android.Net.Uri uri) { Action = action; Data = uri; }
 		public Intent (Context packageContext, Type type) { Component = new ComponentName (packageContext, type); }
 		public Intent (Intent o)
 		{
@@ -34,6 +44,16 @@ namespace Android.Content {
 		public string Action { get; set; }
 		public ComponentName Component { get; set; }
 		public Bundle Extras { get; private set; }
+		public Android.Net.Uri Data { get; set; }
+		public string Type { get; set; }
+		public string Package { get; set; }
+
+		public Intent SetType (string type) { Type = type; return this; }
+		public Intent SetPackage (string packageName) { Package = packageName; return this; }
+
+		/// <summary>The system's app chooser around the target intent (kept as its ExtraIntent extra).</summary>
+		public static Intent CreateChooser (Intent target, string title)
+			=> new Intent (ActionChooser).PutExtra (ExtraIntent, target).PutExtra (ExtraTitle, title);
 
 		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetComponent (ComponentName component) { Component = component; return this; }

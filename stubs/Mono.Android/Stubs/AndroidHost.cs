@@ -9,12 +9,14 @@ using Android.Content;
 using Android.OS;
 
 namespace Stubs {
-	public static class AndroidHost {
+	public static partial class AndroidHost {
 		static readonly List<(long Due, long Seq, object Owner, Action Action)> queue = new List<(long, long, object, Action)> ();
 		static long seq;
 
 		public static Application Application { get; private set; }
-		public static string PackageName { get; set; } = "com.renlemex.traveller";
+		static string packageName;
+		/// <summary>The app's package: the manifest's (Stubs.AppManifest) unless a run sets one.</summary>
+		public static string PackageName { get => packageName ?? AppManifest.Package ?? "com.renlemex.traveller"; set => packageName = value; }
 
 		/// <summary>The activity stack, top last.</summary>
 		public static List<Activity> Activities { get; } = new List<Activity> ();
@@ -25,6 +27,27 @@ namespace Stubs {
 
 		/// <summary>Actions that some installed app handles (for intents to other apps).</summary>
 		public static HashSet<string> HandledActions { get; } = new HashSet<string> ();
+
+		/// <summary>Permissions the user has granted the app (a run may add some).</summary>
+		public static HashSet<string> GrantedPermissions { get; } = new HashSet<string> ();
+
+		/// <summary>Permission requests waiting for the user's answer, oldest first.</summary>
+		public static List<(Activity Activity, string [] Permissions, int RequestCode)> PermissionRequests { get; } = new List<(Activity, string [], int)> ();
+
+		/// <summary>Dialogs on screen, newest last; they stay until the run dismisses them.</summary>
+		public static List<AlertDialog> Dialogs { get; } = new List<AlertDialog> ();
+
+		/// <summary>The user answers the oldest permission request: every permission in it granted or denied; the
+		/// activity's OnRequestPermissionsResult gets the answer.</summary>
+		public static void AnswerPermissionRequest (bool grant)
+		{
+			var r = PermissionRequests [0];
+			PermissionRequests.RemoveAt (0);
+			foreach (var p in r.Permissions)
+				if (grant) GrantedPermissions.Add (p); else GrantedPermissions.Remove (p);
+			var results = r.Permissions.Select (p => grant ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied).ToArray ();
+			r.Activity.OnRequestPermissionsResult (r.RequestCode, r.Permissions, results);
+		}
 
 		/// <summary>Milliseconds on the main looper's clock.</summary>
 		public static long Now { get; private set; }
@@ -37,6 +60,9 @@ namespace Stubs {
 			ExternalIntents.Clear ();
 			HandledActions.Clear ();
 			queue.Clear ();
+			GrantedPermissions.Clear ();
+			PermissionRequests.Clear ();
+			Dialogs.Clear ();
 			Now = 0;
 			Android.OS.Build.VERSION.SdkInt = BuildVersionCodes.P;
 			ResetHooks?.Invoke ();
@@ -51,7 +77,7 @@ namespace Stubs {
 		{
 			var appType = app.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null);
 			if (appType == null)
-				appType = AppDomain.CurrentDomain.GetAssemblies ().SelectMany (SafeTypes)
+				appType = app.GetReferencedAssemblies ().Select (LoadOrNull).Where (a => a != null).SelectMany (SafeTypes)
 					.FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null && typeof (Application).IsAssignableFrom (t));
 			StartApplication (appType ?? typeof (Application));
 			var main = app.GetTypes ().First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
@@ -77,6 +103,11 @@ namespace Stubs {
 			return Application;
 		}
 
+		static Assembly LoadOrNull (AssemblyName name)
+		{
+			try { return Assembly.Load (name); } catch { return null; }
+		}
+
 		static IEnumerable<Type> SafeTypes (Assembly a)
 		{
 			try { return a.GetTypes (); } catch (ReflectionTypeLoadException e) { return e.Types.Where (t => t != null); }
@@ -89,11 +120,15 @@ namespace Stubs {
 			var c = intent.Component;
 			if (c == null)
 				return null;
-			if (c.ManagedType != null)
+			// A binding of a Java activity ([Register (..., DoNotGenerateAcw = true)]) names its Java class, as on Android.
+			var reg = c.ManagedType?.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false);
+			if (c.ManagedType != null && reg?.DoNotGenerateAcw != true)
 				return c.ManagedType;
-			var jc = Jvm.FindClass (c.ClassName);
+			var jc = Jvm.FindClass (reg?.Name ?? c.ClassName);
 			if (jc.StubType != null && typeof (Activity).IsAssignableFrom (jc.StubType))
 				return jc.StubType;
+			if (c.ManagedType != null)
+				return c.ManagedType;
 			return AppDomain.CurrentDomain.GetAssemblies ().SelectMany (SafeTypes).FirstOrDefault (t =>
 				typeof (Activity).IsAssignableFrom (t) && !t.IsAbstract &&
 				(t.FullName == c.ClassName || t.GetCustomAttribute<ActivityAttribute> ()?.Name == c.ClassName));
@@ -105,7 +140,7 @@ namespace Stubs {
 		{
 			var type = ResolveActivity (intent);
 			if (type == null) {
-				if (intent.Action == null || !HandledActions.Contains (intent.Action))
+				if (!Handles (intent))
 					throw new ActivityNotFoundException ("No Activity found to handle " + (intent.Action ?? intent.Component?.ClassName));
 				ExternalIntents.Add (intent);
 				return null;

@@ -9,8 +9,8 @@ using Java.Interop;
 
 namespace Stubs {
 
-	/// <summary>Names the Java class that a stand-in class in stubs/Java plays.</summary>
-	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	/// <summary>Names the Java class (or interface) that a stand-in class (or interface) in stubs/Java plays.</summary>
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, AllowMultiple = false, Inherited = false)]
 	public sealed class JavaClassAttribute : Attribute {
 		public JavaClassAttribute (string name) { Name = name; }
 		public string Name { get; }
@@ -337,9 +337,12 @@ namespace Stubs {
 		{
 			if (target == null)
 				throw new Java.Lang.NullPointerException ("Attempt to invoke " + name + sig + " on a null object reference");
-			if (target is IJavaPeerable peer && !(target is Java.Lang.Class))
+			// A stub of a Java class that extends a framework class (a library's activity) is a managed object too:
+			// its own Java members come first.
+			bool own = !(target is IJavaPeerable) || target is Java.Lang.Class || target.GetType ().IsDefined (typeof (JavaClassAttribute), false);
+			var m = own ? FindMember (target.GetType (), name, sig, false, args) : null;
+			if (m == null && target is IJavaPeerable peer && !(target is Java.Lang.Class))
 				return CallManaged (peer, name, sig, args);
-			var m = FindMember (target.GetType (), name, sig, false, args);
 			if (m != null)
 				return InvokeStub (m, target, sig, args);
 			switch (name) {

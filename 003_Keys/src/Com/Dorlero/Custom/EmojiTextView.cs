@@ -1,0 +1,36 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Dorlero.Custom {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.dorlero.custom']/class[@name='EmojiTextView']"
+	// The Java side makes these views (the message holders' fields); the binding only wraps them.
+	[global::Android.Runtime.Register ("com/dorlero/custom/EmojiTextView", DoNotGenerateAcw=true)]
+	public partial class EmojiTextView : global::Android.Widget.TextView {
+
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/dorlero/custom/EmojiTextView", typeof (EmojiTextView));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected EmojiTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

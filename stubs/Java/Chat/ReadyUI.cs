@@ -1,0 +1,100 @@
+// Stand-in for the chat UI library's entry points (package dortalio.dorlero.com.readyui) over a plain chat service:
+// initializeDortaLio answers through the caller's Callbacks, launchDortaLio starts the library's chat screen
+// (activities.CCHomeActivity) on the host. No network: the service is this process.
+using System;
+using System.Text.Json;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Stubs;
+using IntentExtrasKeys = JavaStubs.Chat.Keys.BroadCastReceiverKeys.IntentExtrasKeys;
+
+namespace JavaStubs.Chat.Readyui {
+
+	[JavaClass ("dortalio/dorlero/com/readyui/CCReadyUI")]
+	public class CCReadyUI {
+		/// <summary>The context the service was initialised with; null until initializeDortaLio succeeds.</summary>
+		public static Context initializedWith;
+
+		static CCReadyUI () { AndroidHost.ResetHooks += () => initializedWith = null; }
+
+		/// <summary>Whether joining a group asks first (initGroupJoin); the last dialog button pressed.</summary>
+		public bool groupJoin;
+		public int lastButton;
+
+		public void initGroupJoin (bool join) => groupJoin = join;
+
+		/// <summary>A button of one of the library's dialogs: it is noted and the dialog closes.</summary>
+		public void onButtonClick (AlertDialog dialog, Android.Views.View view, int which, int id)
+		{
+			lastButton = which;
+			dialog.Dismiss ();
+		}
+
+		/// <summary>Starts the service for the app: success with the app's package, failure when there is no
+		/// context to run in. The answer goes to the Callbacks' successCallback / failCallback.</summary>
+		public static void initializeDortaLio (Context context, object callbacks)
+		{
+			if (context == null) {
+				Answer (callbacks, "failCallback", new { success = false, message = "Context is null" });
+				return;
+			}
+			initializedWith = context;
+			Answer (callbacks, "successCallback", new { success = true, message = "DortaLio initialised", package = context.PackageName });
+		}
+
+		static void Answer (object callbacks, string method, object body)
+			=> Jvm.Call (callbacks, method, "(Lorg/json/JSONObject;)V", new Org.Json.JSONObject (JsonSerializer.Serialize (body)));
+
+		/// <summary>The chat screen's home (contacts, groups, recent chats).</summary>
+		public static void launchDortaLio (Activity activity, bool fullScreen, object launchCallbacks)
+			=> Launch (activity, fullScreen, null, false, false, launchCallbacks);
+
+		/// <summary>The chat with one buddy, or one group when isGroup; closeWindow lets the user close it.</summary>
+		public static void launchDortaLio (Activity activity, bool fullScreen, string chatId, bool isGroup, bool closeWindow, object launchCallbacks)
+			=> Launch (activity, fullScreen, chatId, isGroup, closeWindow, launchCallbacks);
+
+		public static void launchDortaLio (Activity activity, bool fullScreen, string chatId, bool isGroup, object launchCallbacks)
+			=> Launch (activity, fullScreen, chatId, isGroup, false, launchCallbacks);
+
+		static void Launch (Activity activity, bool fullScreen, string chatId, bool isGroup, bool closeWindow, object launchCallbacks)
+		{
+			if (activity == null)
+				throw new Java.Lang.NullPointerException ("Attempt to invoke virtual method 'startActivity' on a null object reference");
+			if (initializedWith == null)
+				throw new Java.Lang.IllegalStateException ("DortaLio is not initialised: call initializeDortaLio first");
+			var intent = new Intent ().SetClassName (activity.PackageName, "activities.CCHomeActivity");
+			intent.PutExtra (CCHomeActivity.FULL_SCREEN, fullScreen);
+			intent.PutExtra (IntentExtrasKeys.CLOSE_WINDOW_ENABLED, closeWindow);
+			if (chatId != null)
+				intent.PutExtra (isGroup ? IntentExtrasKeys.GROUP_ID : IntentExtrasKeys.BUDDY_ID, chatId);
+			activity.StartActivity (intent);
+		}
+	}
+
+	/// <summary>The library's chat screen: which chat it shows comes from its intent.</summary>
+	[JavaClass ("activities/CCHomeActivity")]
+	public class CCHomeActivity : Activity {
+		public const string FULL_SCREEN = "FULL_SCREEN";
+
+		public bool fullScreen;
+		public string buddyId, groupId;
+
+		protected override void OnCreate (Bundle savedInstanceState)
+		{
+			fullScreen = Intent.GetBooleanExtra (FULL_SCREEN, false);
+			buddyId = Intent.GetStringExtra (IntentExtrasKeys.BUDDY_ID);
+			groupId = Intent.GetStringExtra (IntentExtrasKeys.GROUP_ID);
+		}
+	}
+
+	[JavaClass ("dortalio/dorlero/com/readyui/BuildConfig")]
+	public sealed class BuildConfig {
+		public const string APPLICATION_ID = "dortalio.dorlero.com.readyui";
+		public const string BUILD_TYPE = "debug";
+		public const string FLAVOR = "";
+		public const int VERSION_CODE = 1;
+		public const string VERSION_NAME = "1.0";
+		public static readonly bool DEBUG = BUILD_TYPE == "debug";
+	}
+}

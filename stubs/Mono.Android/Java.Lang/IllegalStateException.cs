@@ -1,0 +1,11 @@
+// Stand-in for java.lang.IllegalStateException.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang {
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public class IllegalStateException : RuntimeException {
+		public IllegalStateException (string message) : base (message) { }
+		public IllegalStateException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
