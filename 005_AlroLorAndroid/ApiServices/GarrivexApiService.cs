@@ -13,7 +13,7 @@ namespace AlroLor.Android.ApiServices
 {
     /// <summary>
     /// Calls the Garrivex API at the address the app's manifest meta-data names. Every call but login
-    /// sends the static access token; a successful login replaces it.
+    /// sends the static access token, which the callers set.
     /// </summary>
     public class GarrivexApiService
     {
@@ -31,13 +31,7 @@ namespace AlroLor.Android.ApiServices
 
         public async Task<ApiResponse<LoginData>> LoginAsync(string key, string secret, string user)
         {
-            var response = await SendAsync<LoginData>(HttpMethod.Post, "api/login", new { Key = key, Secret = secret, User = user }, false);
-            // The new token is used at once, so a retry after re-login is not refused again.
-            if (response.Status == System.Net.HttpStatusCode.OK)
-            {
-                accessToken = response.Data.AccessToken;
-            }
-            return response;
+            return await SendAsync<LoginData>(HttpMethod.Post, "api/login", new { Key = key, Secret = secret, User = user }, false);
         }
 
         public Task<ApiResponse<ProfileData>> GetProfileInfo()

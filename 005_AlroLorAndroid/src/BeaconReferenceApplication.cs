@@ -259,6 +259,7 @@ namespace AlroLor.Android
             if (response.Status == HttpStatusCode.OK)
             {
                 Settings.AddOrUpdateAppSettings(Constants.SaveSettings.AccessToken, response.Data.AccessToken);
+                GarrivexApiService.accessToken = response.Data.AccessToken;
                 return true;
             }
             return false;
