@@ -30,8 +30,8 @@ namespace com.cytelix.mobile.connect {
 			}
 		}
 
-		public string name () => All.Length > 0 ? n : null;
-		public int ordinal () => All.Length > 0 ? o : -1;
+		public string name () { _ = All; return n; }
+		public int ordinal () { _ = All; return o; }
 		public override string ToString () => name ();
 
 		public static T [] values () => (T []) All.Clone ();
