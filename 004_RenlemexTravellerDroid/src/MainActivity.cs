@@ -31,6 +31,8 @@ using Plugin.Permissions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using ZXing.Mobile;
+using Activity = Android.App.Activity;
+using Rect = Android.Graphics.Rect;
 
 namespace Renlemex.Traveller.Droid
 {
@@ -141,6 +143,7 @@ namespace Renlemex.Traveller.Droid
             // The tap is reported only after the app is loaded so handlers in the shared code are
             // already listening.
             LoadApplication(new App());
+            AndroidBug5497WorkaroundForXamarinAndroid.AssistActivity(this);
             NotificationCenter.NotifyNotificationTapped(Intent);
 
             FirebasePushNotificationManager.ProcessIntent(this, Intent,true);
@@ -236,6 +239,11 @@ namespace Renlemex.Traveller.Droid
 
         private void RegisterDependencies()
         {
+            DependencyService.Register<IDependencyServices.IAuthService, DependencyServices.AuthService>();
+            DependencyService.Register<IDependencyServices.IInstagramService, DependencyServices.InstagramService>();
+            DependencyService.Register<IDependencyServices.IPeachPaymentService, DependencyServices.PeachPaymentService>();
+            DependencyService.Register<IDependencyServices.IQRCodeService, DependencyServices.QRCodeService>();
+            DependencyService.Register<IDependencyServices.ISaveService, DependencyServices.SaveService>();
         }
 
         private void InitMessageCenterSubscriptions()

@@ -5,6 +5,8 @@ namespace Renlemex.Traveller.Droid {
     public partial class Resource {
         public partial class Attribute {
             
+            public const int colorPrimaryDark = 2130968742;
+            
             static Attribute() {
                 Android.Runtime.ResourceIdManager.UpdateIdValues();
             }

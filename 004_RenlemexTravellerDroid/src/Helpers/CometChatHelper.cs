@@ -1,0 +1,25 @@
+using Android.App;
+using Dortalio.Dorlero.Com.Readyui;
+using MelvoLia.Additions;
+using Plugin.CurrentActivity;
+
+namespace Renlemex.Traveller.Helpers
+{
+    /// <summary>
+    /// Opens the chat UI on the activity in front.
+    /// </summary>
+    public class CometChatHelper
+    {
+        public static CometChatHelper Instance { get; } = new CometChatHelper();
+
+        // The chat is launched only once the chat service has initialised; a failed
+        // initialisation leaves the user where they are.
+        public void LaunchCometChat()
+        {
+            Activity activity = CrossCurrentActivity.Current.Activity;
+            CCReadyUI.InitializeDortaLio(activity, new CometChatCallback(
+                success => CCReadyUI.LaunchDortaLio(activity, true, null),
+                fail => { }));
+        }
+    }
+}
