@@ -70,7 +70,7 @@ namespace Xamarin.Forms {
 namespace Xamarin.Forms.Platform.Android {
 	/// <summary>The activity that hosts a Forms application: its OnCreate sets the content view (the platform's
 	/// layout), LoadApplication makes the app current.</summary>
-	public class FormsAppCompatActivity : Activity {
+	public class FormsAppCompatActivity : global::Android.Support.V7.App.AppCompatActivity {
 		public static int TabLayoutResource { get; set; }
 		public static int ToolbarResource { get; set; }
 

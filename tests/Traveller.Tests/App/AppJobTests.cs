@@ -199,14 +199,12 @@ namespace Traveller.Tests.App {
 			AndroidHost.HandledActions.Add (Intent.ActionChooser);
 			var shared = DependencyService.Get<IInstagramService> ().OpenShareOnInstagram ("/tmp/trip.jpg", "My trip");
 			Assert.True (shared.Result);
-			Assert.Equal ("My trip", ((ClipboardManager) main ().GetSystemService (Context.ClipboardService)).PrimaryClip.Text);
+			Assert.Equal ("My trip", ((ClipboardManager) AndroidHost.Application.GetSystemService (Context.ClipboardService)).PrimaryClip.Text);
 			var send = (Intent) AndroidHost.ExternalIntents.Single ().GetParcelableExtra (Intent.ExtraIntent);
 			Assert.Equal (("com.instagram.android", "image/*", "My trip"), (send.Package, send.Type, send.GetStringExtra (Intent.ExtraText)));
 			Assert.StartsWith (uriStart, send.GetParcelableExtra (Intent.ExtraStream).ToString ());
 			Assert.EndsWith ("/tmp/trip.jpg", send.GetParcelableExtra (Intent.ExtraStream).ToString ());
 		}
-
-		static Activity main () => AndroidHost.Activities [0];
 
 		[Theory]
 		[InlineData ("market", "market://details?id=com.instagram.android")]
@@ -235,7 +233,7 @@ namespace Traveller.Tests.App {
 		{
 			Launch ();
 			var png = DependencyService.Get<IQRCodeService> ().GenerateQR ("https://renlemex.example/booking/42", 300, 300);
-			Assert.Equal (0x89504E47, (png.ReadByte () << 24) | (png.ReadByte () << 16) | (png.ReadByte () << 8) | png.ReadByte ());
+			Assert.Equal (new [] { 0x89, 'P', 'N', 'G' }, new [] { png.ReadByte (), png.ReadByte (), png.ReadByte (), png.ReadByte () });
 			png.Position = 0;
 			var image = StbImageSharp.ImageResult.FromStream (png, StbImageSharp.ColorComponents.RedGreenBlueAlpha);
 			Assert.Equal ((300, 300), (image.Width, image.Height));
