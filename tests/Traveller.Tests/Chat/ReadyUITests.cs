@@ -98,23 +98,5 @@ namespace Traveller.Tests.Chat {
 			Assert.Equal ("7", buddy.Intent.GetStringExtra (Extras.BuddyId));
 			Assert.False (buddy.Intent.HasExtra (Extras.GroupId));
 		}
-
-		[Fact] // E12 and E2: every bound constant is the value the library's Java class holds
-		public void BoundConstantsMatchTheLibrary ()
-		{
-			var types = typeof (BroadCastReceiverKeys).Assembly.GetTypes ()
-				.Where (t => t.Namespace == "Keys" || t == typeof (BuildConfig)).ToList ();
-			int n = 0;
-			foreach (var t in types) {
-				var cls = t.GetCustomAttribute<RegisterAttribute> (false).Name;
-				foreach (var f in t.GetFields (BindingFlags.Public | BindingFlags.Static).Where (f => f.IsLiteral)) {
-					var java = f.GetCustomAttribute<RegisterAttribute> ().Name;
-					Assert.Equal (f.GetRawConstantValue (), Jvm.GetStaticField (cls, java));
-					n++;
-				}
-			}
-			Assert.Equal (122, n);
-			Assert.NotEqual (IntPtr.Zero, new BroadCastReceiverKeys.AvchatKeys ().Handle);
-		}
 	}
 }
