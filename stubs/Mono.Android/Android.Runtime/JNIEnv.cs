@@ -66,7 +66,6 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (string value) => Jvm.ToHandle (value);
 
 		// ---- classes ----
-		public static IntPtr FindClass (string classname) => Jvm.ClassHandle (classname);
 		public static IntPtr GetObjectClass (IntPtr handle) => Jvm.ClassHandle (Jvm.ClassNameOf (Jvm.Get (handle)));
 		public static bool IsInstanceOf (IntPtr handle, IntPtr klass) => Jvm.IsInstanceOf (Jvm.Get (handle), (JavaClass) Jvm.Get (klass));
 		public static string GetClassNameFromInstance (IntPtr handle) => Jvm.ClassNameOf (Jvm.Get (handle));
@@ -99,7 +98,6 @@ namespace Android.Runtime {
 
 		// ---- methods ----
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (name, signature);
 
 		static object Call (IntPtr jobject, IntPtr jmethod, JValue* args)
 		{
@@ -119,8 +117,6 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, (JValue*) null);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => (bool) Call (jobject, jmethod, args);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) => (bool) Call (jobject, jmethod, args);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Call (jobject, jmethod, (JValue*) null);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => (int) Call (jobject, jmethod, args);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jvm.ToHandle (Call (jobject, jmethod, (JValue*) null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => Jvm.ToHandle (Call (jobject, jmethod, args));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) => Jvm.ToHandle (Call (jobject, jmethod, args));
@@ -151,8 +147,6 @@ namespace Android.Runtime {
 			return r;
 		}
 
-		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-
 		/// <summary>Copies a managed array into a Java array.</summary>
 		public static void CopyArray<T> (T [] src, IntPtr dest)
 		{
@@ -173,6 +167,5 @@ namespace Android.Runtime {
 				dest [i] = (T) Jvm.ToManaged (s.GetValue (i), typeof (T));
 		}
 
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) Jvm.Get (array_ptr)).Length;
 	}
 }
