@@ -4,7 +4,6 @@ using System.Net.Http;
 
 namespace FFImageLoading {
 	public interface IImageService {
-		FFImageLoading.Config.Configuration Config { get; }
 		void Initialize (FFImageLoading.Config.Configuration configuration);
 	}
 

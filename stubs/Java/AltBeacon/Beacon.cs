@@ -17,10 +17,5 @@ namespace Org.Altbeacon.Beacon {
 		public List<Identifier> mIdentifiers;
 		public int mTxPower;
 		public int mRssi;
-
-		public Identifier getIdentifier (int i) => mIdentifiers [i];
-		public List<Identifier> getIdentifiers () => mIdentifiers;
-		public int getTxPower () => mTxPower;
-		public int getRssi () => mRssi;
 	}
 }

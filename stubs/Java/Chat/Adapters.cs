@@ -21,7 +21,6 @@ namespace JavaStubs.Chat.Adapters {
 		public string text;
 		public EmojiTextView (Context context) { }
 		public void setText (string value) => text = value;
-		public string getText () => text;
 	}
 
 	[JavaClass ("com/dorlero/custom/RoundedImageView")]

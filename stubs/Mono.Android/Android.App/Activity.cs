@@ -10,9 +10,6 @@ namespace Android.App {
 
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class ApplicationAttribute : Attribute {
-		public string Name { get; set; }
-		public string Label { get; set; }
-		public string Icon { get; set; }
 		public string Theme { get; set; }
 	}
 
@@ -72,7 +69,6 @@ namespace Android.App {
 
 		public virtual void StartActivityForResult (Intent intent, int requestCode) => AndroidHost.StartActivity (this, intent, requestCode);
 
-		public void SetResult (Result resultCode) => SetResult (resultCode, null);
 		public void SetResult (Result resultCode, Intent data)
 		{
 			ResultCode = resultCode;

@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Android.App {
 	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]
 	public class Fragment : Java.Lang.Object {
-		public Fragment () { }
 		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

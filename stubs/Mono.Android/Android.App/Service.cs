@@ -7,7 +7,6 @@ using Android.Runtime;
 namespace Android.App {
 	[Register ("android/app/Service", DoNotGenerateAcw = true)]
 	public abstract class Service : ContextWrapper {
-		protected Service () { }
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public abstract IBinder OnBind (Intent intent);

@@ -4,6 +4,5 @@ using Android.Runtime;
 namespace Android.Content {
 	[Register ("android/content/DialogInterface", "", "")]
 	public interface IDialogInterface : IJavaObject {
-		void Dismiss ();
 	}
 }

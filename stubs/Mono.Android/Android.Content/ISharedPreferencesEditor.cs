@@ -1,4 +1,4 @@
-// Stand-in for android.content.SharedPreferences.Editor: changes written back on Apply/Commit.
+// Stand-in for android.content.SharedPreferences.Editor: changes written back on Apply.
 using Android.Runtime;
 
 namespace Android.Content {
@@ -6,6 +6,5 @@ namespace Android.Content {
 	public interface ISharedPreferencesEditor : IJavaObject {
 		ISharedPreferencesEditor PutString (string key, string value);
 		void Apply ();
-		bool Commit ();
 	}
 }

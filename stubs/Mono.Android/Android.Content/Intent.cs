@@ -19,7 +19,6 @@ namespace Android.Content {
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object, IParcelable {
 		public const string ActionMain = "android.intent.action.MAIN";
-		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string ActionView = "android.intent.action.VIEW";
@@ -34,12 +33,6 @@ namespace Android.Content {
 		public Intent (string action) { Action = action; }
 		public Intent (string action, Android.Net.Uri uri) { Action = action; Data = uri; }
 		public Intent (Context packageContext, Type type) { Component = new ComponentName (packageContext, type); }
-		public Intent (Intent o)
-		{
-			Action = o.Action;
-			Component = o.Component;
-			Extras = o.Extras == null ? null : new Bundle (o.Extras);
-		}
 
 		public string Action { get; set; }
 		public ComponentName Component { get; set; }
@@ -55,24 +48,19 @@ namespace Android.Content {
 		public static Intent CreateChooser (Intent target, string title)
 			=> new Intent (ActionChooser).PutExtra (ExtraIntent, target).PutExtra (ExtraTitle, title);
 
-		public Intent SetAction (string action) { Action = action; return this; }
 		public Intent SetComponent (ComponentName component) { Component = component; return this; }
-		public Intent SetClass (Context packageContext, Type cls) { Component = new ComponentName (packageContext, cls); return this; }
 		public Intent SetClassName (string packageName, string className) { Component = new ComponentName (packageName, className); return this; }
 
 		Bundle Ensure () => Extras ?? (Extras = new Bundle ());
 
 		public Intent PutExtra (string name, string value) { Ensure ().PutString (name, value); return this; }
-		public Intent PutExtra (string name, int value) { Ensure ().PutInt (name, value); return this; }
 		public Intent PutExtra (string name, bool value) { Ensure ().PutBoolean (name, value); return this; }
 		public Intent PutExtra (string name, IParcelable value) { Ensure ().PutParcelable (name, value); return this; }
 		public Intent PutExtras (Bundle extras) { Ensure ().PutAll (extras); return this; }
 
 		public bool HasExtra (string name) => Extras != null && Extras.ContainsKey (name);
 		public string GetStringExtra (string name) => Extras?.GetString (name);
-		public int GetIntExtra (string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt (name, defaultValue);
 		public bool GetBooleanExtra (string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean (name, defaultValue);
 		public Java.Lang.Object GetParcelableExtra (string name) => Extras?.GetParcelable (name) as Java.Lang.Object;
-		public void RemoveExtra (string name) => Extras?.Remove (name);
 	}
 }

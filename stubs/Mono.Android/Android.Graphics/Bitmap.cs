@@ -1,4 +1,4 @@
-// Stand-in for android.graphics.Bitmap: ARGB pixels in memory; Compress writes a real PNG or JPEG
+// Stand-in for android.graphics.Bitmap: ARGB pixels in memory; Compress writes a real PNG
 // (through the StbImageWriteSharp package).
 using System.IO;
 using Android.Runtime;
@@ -21,7 +21,7 @@ namespace Android.Graphics {
 				System.Array.Copy (source, offset + row * stride, pixels, (y + row) * Width + x, width);
 		}
 
-		/// <summary>Writes the pixels as PNG (lossless, quality ignored) or JPEG (at quality) to the stream.</summary>
+		/// <summary>Writes the pixels as PNG (lossless, quality ignored) to the stream.</summary>
 		public bool Compress (CompressFormat format, int quality, Stream stream)
 		{
 			var rgba = new byte [pixels.Length * 4];
@@ -32,11 +32,7 @@ namespace Android.Graphics {
 				rgba [i * 4 + 2] = (byte) p;
 				rgba [i * 4 + 3] = (byte) (p >> 24);
 			}
-			var writer = new ImageWriter ();
-			if (format == CompressFormat.Png)
-				writer.WritePng (rgba, Width, Height, ColorComponents.RedGreenBlueAlpha, stream);
-			else
-				writer.WriteJpg (rgba, Width, Height, ColorComponents.RedGreenBlueAlpha, stream, quality);
+			new ImageWriter ().WritePng (rgba, Width, Height, ColorComponents.RedGreenBlueAlpha, stream);
 			return true;
 		}
 
@@ -50,7 +46,6 @@ namespace Android.Graphics {
 		public sealed class CompressFormat : Java.Lang.Object {
 			CompressFormat () { }
 			public static CompressFormat Png { get; } = new CompressFormat ();
-			public static CompressFormat Jpeg { get; } = new CompressFormat ();
 		}
 	}
 }

@@ -6,7 +6,6 @@ namespace Android.Graphics {
 	public sealed class Rect : Java.Lang.Object {
 		public int Left, Top, Right, Bottom;
 		public Rect () { }
-		public Rect (int left, int top, int right, int bottom) { Set (left, top, right, bottom); }
 		public void Set (int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 	}
 }

@@ -10,7 +10,6 @@ namespace Android.OS {
 	public sealed class Bundle : Java.Lang.Object {
 		readonly Dictionary<string, object> map = new Dictionary<string, object> ();
 		public Bundle () { }
-		public Bundle (Bundle b) { if (b != null) PutAll (b); }
 
 		public ICollection<string> KeySet () => map.Keys;
 		public bool ContainsKey (string key) => map.ContainsKey (key);
@@ -19,12 +18,10 @@ namespace Android.OS {
 		public object Get (string key) => map.TryGetValue (key, out var v) ? v : null;
 
 		public void PutString (string key, string value) => map [key] = value;
-		public void PutInt (string key, int value) => map [key] = value;
 		public void PutBoolean (string key, bool value) => map [key] = value;
 		public void PutParcelable (string key, IParcelable value) => map [key] = value;
 
 		public string GetString (string key) => Get (key) as string;
-		public int GetInt (string key, int defaultValue = 0) => Get (key) is int i ? i : defaultValue;
 		public bool GetBoolean (string key, bool defaultValue = false) => Get (key) is bool b ? b : defaultValue;
 		public IParcelable GetParcelable (string key) => Get (key) as IParcelable;
 	}

@@ -6,8 +6,6 @@ namespace Android.OS {
 	public static class Environment {
 		public const string DirectoryPictures = "Pictures";
 
-		public static Java.IO.File ExternalStorageDirectory => new Java.IO.File (AndroidHost.ExternalStorage);
-
 		public static Java.IO.File GetExternalStoragePublicDirectory (string type)
 			=> new Java.IO.File (System.IO.Path.Combine (AndroidHost.ExternalStorage, type));
 	}

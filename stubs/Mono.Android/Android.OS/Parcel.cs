@@ -30,7 +30,5 @@ namespace Android.OS {
 		public void WriteInt (int val) => Write (val);
 		public string ReadString () => Read () as string;
 		public int ReadInt () => Read () is int i ? i : 0;
-
-		public void Recycle () => values.Clear ();
 	}
 }

@@ -28,12 +28,10 @@ namespace Android.Runtime {
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public class XAPeerMembers : JniPeerMembers {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
 	}
 
 	public static class JNINativeWrapper {
@@ -43,16 +41,8 @@ namespace Android.Runtime {
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JValue {
 		[FieldOffset (0)] internal JniArgumentValue v;
-		public JValue (bool value) { v = new JniArgumentValue (value); }
-		public JValue (sbyte value) { v = new JniArgumentValue (value); }
-		public JValue (char value) { v = new JniArgumentValue (value); }
-		public JValue (short value) { v = new JniArgumentValue (value); }
-		public JValue (int value) { v = new JniArgumentValue (value); }
 		public JValue (long value) { v = new JniArgumentValue (value); }
-		public JValue (float value) { v = new JniArgumentValue (value); }
-		public JValue (double value) { v = new JniArgumentValue (value); }
 		public JValue (IntPtr value) { v = new JniArgumentValue (value); }
-		public JValue (IJavaObject value) { v = new JniArgumentValue (value == null ? IntPtr.Zero : value.Handle); }
 	}
 
 	public static unsafe class JNIEnv {
@@ -63,7 +53,6 @@ namespace Android.Runtime {
 		public static void DeleteGlobalRef (IntPtr handle) { }
 		public static IntPtr NewGlobalRef (IntPtr handle) => handle;
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToLocalJniHandle (string value) => Jvm.ToHandle (value);
 
 		// ---- classes ----
 		public static IntPtr GetObjectClass (IntPtr handle) => Jvm.ClassHandle (Jvm.ClassNameOf (Jvm.Get (handle)));
@@ -91,9 +80,6 @@ namespace Android.Runtime {
 				return Jvm.ToHandle (Jvm.New (jniClassName, signature, Jvm.Decode (signature, (JniArgumentValue*) p)));
 		}
 
-		public static IntPtr StartCreateInstance (Type type, string signature, params JValue [] constructorParameters)
-			=> StartCreateInstance (GetJniName (type), signature, constructorParameters);
-
 		public static void FinishCreateInstance (IntPtr instance, string signature, params JValue [] constructorParameters) { }
 
 		// ---- methods ----
@@ -105,21 +91,10 @@ namespace Android.Runtime {
 			return Jvm.Call (Jvm.Get (jobject), name, sig, Jvm.Decode (sig, (JniArgumentValue*) args));
 		}
 
-		static object Call (IntPtr jobject, IntPtr jmethod, JValue [] args)
-		{
-			fixed (JValue* p = args)
-				return Call (jobject, jmethod, p);
-		}
-
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, (JValue*) null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => Call (jobject, jmethod, args);
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) => Call (jobject, jmethod, args);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => (bool) Call (jobject, jmethod, (JValue*) null);
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => (bool) Call (jobject, jmethod, args);
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) => (bool) Call (jobject, jmethod, args);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Jvm.ToHandle (Call (jobject, jmethod, (JValue*) null));
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* args) => Jvm.ToHandle (Call (jobject, jmethod, args));
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] args) => Jvm.ToHandle (Call (jobject, jmethod, args));
 
 		// ---- arrays ----
 		/// <summary>A Java array of the values' Java sides (strings stay strings, peers become their Java objects).</summary>

@@ -10,7 +10,6 @@ namespace Android.Views {
 
 		protected ViewGroup (Context context) : base (context) { }
 
-		public int ChildCount => children.Count;
 		public View GetChildAt (int index) => index < children.Count ? children [index] : null;
 
 		/// <summary>Adds the child with the group's default layout params.</summary>

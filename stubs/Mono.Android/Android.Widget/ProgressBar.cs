@@ -8,6 +8,5 @@ namespace Android.Widget {
 		public ProgressBar (Context context) : base (context) { }
 
 		public int Progress { get; set; }
-		public int Max { get; set; } = 100;
 	}
 }

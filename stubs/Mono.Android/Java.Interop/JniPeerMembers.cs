@@ -15,7 +15,6 @@ namespace Java.Interop {
 		}
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -31,15 +30,10 @@ namespace Java.Interop {
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
-		public JniArgumentValue (sbyte value) : this () { b = value; }
-		public JniArgumentValue (char value) : this () { c = value; }
-		public JniArgumentValue (short value) : this () { s = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { l = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 
@@ -147,10 +141,8 @@ namespace Java.Interop {
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Get (encodedMember, self);
 
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, Jvm.Get (value.Handle));
-			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, value);
 		}
 
 		public sealed class JniStaticFields {
@@ -161,8 +153,6 @@ namespace Java.Interop {
 
 			public JniObjectReference GetObjectValue (string encodedMember) => Ref (Get (encodedMember));
 			public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
-			public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
-			public long GetInt64Value (string encodedMember) => (long) Get (encodedMember);
 		}
 	}
 }

@@ -11,6 +11,5 @@ namespace Java.Lang {
 		[Register ("longValue", "()J", "")]
 		public long LongValue () => value;
 		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
-		public static implicit operator long (Long l) => l.value;
 	}
 }

@@ -41,9 +41,6 @@ namespace Java.Lang {
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) Jvm.GetPeer (handle, typeof (T));
 
-		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
-			=> Jvm.GetPeer (handle, type);
-
 		/// <summary>Java's toString of the Java side where that is a stub object.</summary>
 		public override string ToString ()
 		{
@@ -65,15 +62,7 @@ namespace Java.Lang {
 		IntPtr handle;
 		readonly string message;
 
-		public Throwable () : this ((string) null) { }
-
 		public Throwable (string message) : base (message)
-		{
-			this.message = message;
-			handle = Jvm.NewSelf (this);
-		}
-
-		public Throwable (string message, Throwable cause) : base (message, cause)
 		{
 			this.message = message;
 			handle = Jvm.NewSelf (this);
@@ -105,15 +94,12 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public class Exception : Throwable {
-		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public class RuntimeException : Exception {
-		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
@@ -152,7 +138,6 @@ namespace Java.Lang {
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name => ((JavaClass) Jvm.Get (Handle)).Name.Replace ('/', '.');
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -165,13 +150,7 @@ namespace Java.Lang {
 	/// <summary>A boxed Java double; its Java side is itself.</summary>
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
 	public sealed class Double : Object {
-		readonly double value;
-		public Double (double value) { this.value = value; }
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		[Register ("doubleValue", "()D", "")]
-		public double DoubleValue () => value;
-		public override string ToString () => value.ToString (System.Globalization.CultureInfo.InvariantCulture);
-		public static implicit operator double (Double d) => d.value;
 	}
 }
 

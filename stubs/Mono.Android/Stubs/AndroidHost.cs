@@ -186,8 +186,6 @@ namespace Stubs {
 			queue.Add ((Now + Math.Max (0, delayMillis), seq++, owner, action));
 		}
 
-		internal static void Unschedule (object owner) => queue.RemoveAll (m => m.Owner == owner);
-
 		/// <summary>Advances the clock, running each message as it falls due.</summary>
 		public static void Advance (long millis)
 		{
@@ -205,8 +203,6 @@ namespace Stubs {
 
 		/// <summary>Runs the messages due now.</summary>
 		public static void RunPending () => Advance (0);
-
-		public static int PendingMessages => queue.Count;
 	}
 }
 

@@ -25,7 +25,6 @@ namespace Org.Altbeacon.Beacon.Distance {
 			=> new AndroidModel (Android.OS.Build.VERSION.Release, Android.OS.Build.Id, Android.OS.Build.Model, Android.OS.Build.Manufacturer);
 
 		public string getVersion () => version;
-		public string getBuildNumber () => buildNumber;
 		public string getModel () => model;
 		public string getManufacturer () => manufacturer;
 
