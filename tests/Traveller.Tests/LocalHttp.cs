@@ -13,11 +13,7 @@ namespace Traveller.Tests {
 
 		public LocalHttp (int status, string body)
 		{
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-			probe.Stop ();
-			Url = "http://127.0.0.1:" + port + "/";
+			Url = UnusedUrl ();
 			listener.Prefixes.Add (Url);
 			listener.Start ();
 			new Thread (() => {

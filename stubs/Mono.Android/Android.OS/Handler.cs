@@ -18,6 +18,6 @@ namespace Android.OS {
 		public Handler (Looper looper) { }
 
 		public bool Post (Action action) => PostDelayed (action, 0);
-		public bool PostDelayed (Action action, long delayMillis) { AndroidHost.Schedule (this, action, delayMillis); return true; }
+		public bool PostDelayed (Action action, long delayMillis) { AndroidHost.Schedule (action, delayMillis); return true; }
 	}
 }

@@ -10,7 +10,7 @@ using Android.OS;
 
 namespace Stubs {
 	public static partial class AndroidHost {
-		static readonly List<(long Due, long Seq, object Owner, Action Action)> queue = new List<(long, long, object, Action)> ();
+		static readonly List<(long Due, long Seq, Action Action)> queue = new List<(long, long, Action)> ();
 		static long seq;
 
 		public static Application Application { get; private set; }
@@ -77,7 +77,7 @@ namespace Stubs {
 		{
 			var appType = app.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null);
 			if (appType == null)
-				appType = app.GetReferencedAssemblies ().Select (LoadOrNull).Where (a => a != null).SelectMany (SafeTypes)
+				appType = app.GetReferencedAssemblies ().Select (LoadOrNull).Where (a => a != null).SelectMany (Jvm.SafeTypes)
 					.FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null && typeof (Application).IsAssignableFrom (t));
 			StartApplication (appType ?? typeof (Application));
 			var main = app.GetTypes ().First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
@@ -108,11 +108,6 @@ namespace Stubs {
 			try { return Assembly.Load (name); } catch { return null; }
 		}
 
-		static IEnumerable<Type> SafeTypes (Assembly a)
-		{
-			try { return a.GetTypes (); } catch (ReflectionTypeLoadException e) { return e.Types.Where (t => t != null); }
-		}
-
 		/// <summary>The activity type an intent names: a managed type, or a Java-library stand-in activity found by its
 		/// JNI class name; null for an intent to another app.</summary>
 		public static Type ResolveActivity (Intent intent)
@@ -129,7 +124,7 @@ namespace Stubs {
 				return jc.StubType;
 			if (c.ManagedType != null)
 				return c.ManagedType;
-			return AppDomain.CurrentDomain.GetAssemblies ().SelectMany (SafeTypes).FirstOrDefault (t =>
+			return AppDomain.CurrentDomain.GetAssemblies ().SelectMany (Jvm.SafeTypes).FirstOrDefault (t =>
 				typeof (Activity).IsAssignableFrom (t) && !t.IsAbstract &&
 				(t.FullName == c.ClassName || t.GetCustomAttribute<ActivityAttribute> ()?.Name == c.ClassName));
 		}
@@ -181,9 +176,9 @@ namespace Stubs {
 
 		// ---- the main looper ----
 
-		internal static void Schedule (object owner, Action action, long delayMillis)
+		internal static void Schedule (Action action, long delayMillis)
 		{
-			queue.Add ((Now + Math.Max (0, delayMillis), seq++, owner, action));
+			queue.Add ((Now + Math.Max (0, delayMillis), seq++, action));
 		}
 
 		/// <summary>Advances the clock, running each message as it falls due.</summary>

@@ -130,9 +130,7 @@ namespace Stubs {
 			var s = new Dictionary<string, Type> ();
 			var b = new Dictionary<string, List<Type>> ();
 			foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
-				Type [] types;
-				try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (t => t != null).ToArray (); }
-				foreach (var t in types) {
+				foreach (var t in SafeTypes (a)) {
 					var jc = t.GetCustomAttribute<JavaClassAttribute> (false);
 					if (jc != null)
 						s [jc.Name] = t;
@@ -146,6 +144,12 @@ namespace Stubs {
 			}
 			bindingTypes = b;
 			stubTypes = s;
+		}
+
+		/// <summary>The types of an assembly that load.</summary>
+		internal static IEnumerable<Type> SafeTypes (Assembly a)
+		{
+			try { return a.GetTypes (); } catch (ReflectionTypeLoadException e) { return e.Types.Where (t => t != null); }
 		}
 
 		/// <summary>The class of a JNI name ("org/altbeacon/beacon/Region"); dots are accepted too.</summary>
@@ -485,7 +489,7 @@ namespace Stubs {
 					var r = Unwrap (() => handler.DynamicInvoke (hargs));
 					return PrimitiveOf (ret) == null && ret != "V" && r is IntPtr h ? Get (h) : r;
 				}
-				return CallMember (target, member, ps, ret, args);
+				return CallMember (target, member, args);
 			} finally {
 				dispatching.Remove (key);
 			}
@@ -527,7 +531,7 @@ namespace Stubs {
 			return get?.Invoke (null, null) as Delegate;
 		}
 
-		static object CallMember (object target, MemberInfo member, List<string> ps, string ret, object [] args)
+		static object CallMember (object target, MemberInfo member, object [] args)
 		{
 			var m = (MethodInfo) member;
 			var pars = m.GetParameters ();
