@@ -460,7 +460,7 @@ namespace Stubs {
 		}
 
 		/// <summary>Java calling a managed object: the member with that [Register(name, signature, connector)] on its
-		/// type or interfaces, through the connector's n_* handler where one exists, else the member itself.</summary>
+		/// type or interfaces, through the connector's n_* handler; the member itself when the connector is empty.</summary>
 		static object CallManaged (IJavaPeerable target, string name, string sig, object [] args)
 		{
 			var key = ((object) target, name + sig);
@@ -522,10 +522,10 @@ namespace Stubs {
 			var parts = connector.Split (new [] { ':' }, 2);
 			var owner = member.DeclaringType;
 			if (parts.Length > 1) {
-				var tn = parts [1].Split (',') [0].Trim ();
-				owner = owner.Assembly.GetType (tn) ?? Type.GetType (parts [1]);
-				if (owner == null)
-					return null;
+				// A nested type is written Outer/Inner; a type that can't be found is refused, as registration is.
+				var tn = parts [1].Replace ('/', '+');
+				owner = owner.Assembly.GetType (tn.Split (',') [0].Trim ()) ?? Type.GetType (tn)
+					?? throw new TypeLoadException ("Connector type not found: " + parts [1]);
 			}
 			var get = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 			return get?.Invoke (null, null) as Delegate;
