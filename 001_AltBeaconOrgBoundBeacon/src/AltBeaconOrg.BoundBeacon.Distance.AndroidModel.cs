@@ -63,16 +63,6 @@ namespace AltBeaconOrg.BoundBeacon.Distance {
 			}
 		}
 
-		public virtual unsafe string Manufacturer {
-			// Metadata.xml XPath method reference: path="/api/package[@name='org.altbeacon.beacon.distance']/class[@name='AndroidModel']/method[@name='getManufacturer' and count(parameter)=0]"
-			[Register ("getManufacturer", "()Ljava/lang/String;", "GetGetManufacturerHandler")]
-			get {
-				const string __id = "getManufacturer.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
 		public virtual unsafe string Model {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.altbeacon.beacon.distance']/class[@name='AndroidModel']/method[@name='getModel' and count(parameter)=0]"
 			[Register ("getModel", "()Ljava/lang/String;", "GetGetModelHandler")]

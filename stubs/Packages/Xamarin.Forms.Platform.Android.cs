@@ -83,7 +83,7 @@ namespace Xamarin.Forms.Platform.Android {
 		protected void LoadApplication (Xamarin.Forms.Application application)
 		{
 			if (!Forms.IsInitialized)
-				throw new InvalidOperationException ("You MUST call Xamarin.Forms.Init(); prior to using it.");
+				throw new InvalidOperationException ("LoadApplication before Forms.Init: Forms is not set up yet.");
 			Xamarin.Forms.Application.SetCurrentApplication (application ?? throw new ArgumentNullException (nameof (application)));
 		}
 

@@ -12,15 +12,16 @@ namespace Org.Altbeacon.Beacon {
 
 	[JavaClass ("org/altbeacon/beacon/BeaconManager")]
 	public class BeaconManager {
-		public const long DEFAULT_EXIT_PERIOD = 10000L;
-		static long sExitRegionPeriod = DEFAULT_EXIT_PERIOD;
+		// The stand-in's own starting values; the app sets each of them before it monitors.
+		const long StartingExitPeriod = 15000;
+		static long sExitRegionPeriod = StartingExitPeriod;
 		static readonly Dictionary<Context, BeaconManager> instances = new Dictionary<Context, BeaconManager> ();
 
 		static BeaconManager ()
 		{
 			AndroidHost.ResetHooks += () => {
 				instances.Clear ();
-				sExitRegionPeriod = DEFAULT_EXIT_PERIOD;
+				sExitRegionPeriod = StartingExitPeriod;
 			};
 		}
 
@@ -31,13 +32,13 @@ namespace Org.Altbeacon.Beacon {
 		}
 
 		readonly Context mContext;
-		readonly List<BeaconParser> beaconParsers = new List<BeaconParser> { new BeaconParser ().setBeaconLayout ("m:2-3=beac,i:4-19,i:20-21,i:22-23,p:24-24,d:25-25") };
+		readonly List<BeaconParser> beaconParsers = new List<BeaconParser> ();
 		readonly List<object> monitorNotifiers = new List<object> ();
 		readonly List<Monitored> monitored = new List<Monitored> ();
 		readonly Handler handler = new Handler ();
 		bool mBackgroundMode;
 		bool mScheduledScanJobsEnabled = true;
-		long backgroundScanPeriod = 10000, backgroundBetweenScanPeriod = 300000;
+		long backgroundScanPeriod = 5000, backgroundBetweenScanPeriod = 60000;
 		Android.App.Notification mForegroundServiceNotification;
 		int mForegroundServiceNotificationId = -1;
 
@@ -70,8 +71,6 @@ namespace Org.Altbeacon.Beacon {
 
 		public void enableForegroundServiceScanning (Android.App.Notification notification, int notificationId)
 		{
-			if (notification == null)
-				throw new Java.Lang.NullPointerException ("Notification cannot be null");
 			mForegroundServiceNotification = notification;
 			mForegroundServiceNotificationId = notificationId;
 		}
@@ -86,7 +85,6 @@ namespace Org.Altbeacon.Beacon {
 
 		public void startMonitoringBeaconsInRegion (Region region)
 		{
-			monitored.RemoveAll (m => m.Region.Equals (region));
 			monitored.Add (new Monitored { Region = region });
 		}
 

@@ -1,6 +1,6 @@
 // Stand-in for the beacon library's org.altbeacon.beacon.BeaconParser (Java side): reads a layout string
 // ("m:2-3=0215,i:4-19,i:20-21,i:22-23,p:24-24", terms m = matching type code, i = identifier, p = power,
-// d = data field, byte offsets counted from the start of the manufacturer data) and parses an advertisement
+// byte offsets counted from the start of the manufacturer data) and parses an advertisement
 // whose manufacturer-specific data (AD type 0xFF) carries that type code.
 using System;
 using System.Collections.Generic;
@@ -28,24 +28,23 @@ namespace Org.Altbeacon.Beacon {
 			foreach (var term in beaconLayout.Split (',')) {
 				var parts = term.Split (':', '-', '=');
 				if (parts.Length < 3 || !int.TryParse (parts [1], out int start) || !int.TryParse (parts [2], out int end) || end < start)
-					throw new Java.Lang.IllegalArgumentException ("Cannot parse beacon layout term: " + term);
+					throw new Java.Lang.IllegalArgumentException ("Layout term not understood: " + term);
 				mLastEnd = Math.Max (mLastEnd, end);
 				switch (parts [0]) {
 				case "m":
 					if (parts.Length != 4 || parts [3].Length != 2 * (end - start + 1))
-						throw new Java.Lang.IllegalArgumentException ("Cannot parse beacon layout term: " + term);
+						throw new Java.Lang.IllegalArgumentException ("Layout term not understood: " + term);
 					mMatchStart = start;
 					mMatchEnd = end;
 					mMatchValue = Convert.FromHexString (parts [3]);
 					break;
 				case "i": mIdentifiers.Add ((start, end)); break;
 				case "p": mPowerStart = start; break;
-				case "d": break;
-				default: throw new Java.Lang.IllegalArgumentException ("Cannot parse beacon layout term: " + term);
+				default: throw new Java.Lang.IllegalArgumentException ("Layout term not understood: " + term);
 				}
 			}
 			if (mMatchValue == null)
-				throw new Java.Lang.IllegalArgumentException ("You must supply a matching beacon type expression with a prefix of 'm:'");
+				throw new Java.Lang.IllegalArgumentException ("Layout has no m: term to tell its beacons by: " + beaconLayout);
 			mBeaconLayout = beaconLayout;
 			return this;
 		}

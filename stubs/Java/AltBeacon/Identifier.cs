@@ -1,8 +1,9 @@
-// Stand-in for the beacon library's org.altbeacon.beacon.Identifier (Java side): one beacon identifier as bytes,
-// parsed from text and shown as a decimal (2 bytes), a UUID (16 bytes) or 0x-hex (other lengths).
+// Stand-in for the beacon library's org.altbeacon.beacon.Identifier (Java side): one beacon identifier as the
+// bytes an advertisement carries. Text is a UUID (16 bytes) or a whole number (2 bytes when parsed).
 using System;
 using System.Globalization;
 using System.Linq;
+using System.Numerics;
 using Stubs;
 
 namespace Org.Altbeacon.Beacon {
@@ -13,34 +14,25 @@ namespace Org.Altbeacon.Beacon {
 
 		public Identifier (byte [] value) { this.value = value; }
 
-		/// <summary>"0x" hex, a UUID with dashes, or a decimal 0..65535.</summary>
+		/// <summary>A UUID with dashes, or a number that fits in two bytes (a major or minor id).</summary>
 		public static Identifier parse (string stringValue)
 		{
 			if (stringValue == null)
-				throw new Java.Lang.NullPointerException ("Identifiers cannot be constructed from null pointers but \"stringValue\" is null.");
-			var s = stringValue.Trim ();
-			if (s.StartsWith ("0x", StringComparison.OrdinalIgnoreCase) && s.Length > 2 && s.Length % 2 == 0 && IsHex (s.Substring (2)))
-				return new Identifier (Convert.FromHexString (s.Substring (2)));
-			if (s.Length == 36 && Guid.TryParseExact (s, "D", out _))
-				return new Identifier (Convert.FromHexString (s.Replace ("-", "")));
-			if (int.TryParse (s, NumberStyles.None, CultureInfo.InvariantCulture, out int n) && n <= 65535)
-				return new Identifier (new [] { (byte) (n >> 8), (byte) n });
-			throw new Java.Lang.IllegalArgumentException ("Unable to parse Identifier.");
+				throw new Java.Lang.NullPointerException ("parse: no text given");
+			var text = stringValue.Trim ();
+			if (Guid.TryParseExact (text, "D", out _))
+				return new Identifier (Convert.FromHexString (text.Replace ("-", "")));
+			if (ushort.TryParse (text, NumberStyles.None, CultureInfo.InvariantCulture, out ushort number))
+				return new Identifier (new [] { (byte) (number >> 8), (byte) number });
+			throw new Java.Lang.IllegalArgumentException ("Not a UUID or a two-byte number: " + stringValue);
 		}
-
-		static bool IsHex (string s) => s.All (Uri.IsHexDigit);
 
 		public static Identifier fromBytes (byte [] bytes, int start, int end) => new Identifier (bytes [start..end]);
 
 		public override string ToString ()
-		{
-			if (value.Length == 2)
-				return ((value [0] << 8) | value [1]).ToString (CultureInfo.InvariantCulture);
-			var hex = Convert.ToHexString (value).ToLowerInvariant ();
-			if (value.Length == 16)
-				return hex.Substring (0, 8) + "-" + hex.Substring (8, 4) + "-" + hex.Substring (12, 4) + "-" + hex.Substring (16, 4) + "-" + hex.Substring (20);
-			return "0x" + hex;
-		}
+			=> value.Length == 16
+				? new Guid (value, bigEndian: true).ToString ("D")
+				: new BigInteger (value, isUnsigned: true, isBigEndian: true).ToString (CultureInfo.InvariantCulture);
 
 		public override bool Equals (object obj) => obj is Identifier o && o.value.SequenceEqual (value);
 		public override int GetHashCode () => ToString ().GetHashCode ();

@@ -7,11 +7,9 @@ namespace Android.OS {
 	public static class Build {
 		public static string Manufacturer { get; set; } = "Stand-in";
 		public static string Model { get; set; } = "Stand-in Device";
-		public static string Id { get; set; } = "STANDIN.1";
 
 		public static class VERSION {
 			public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.P;
-			public static string Release { get; set; } = "9";
 		}
 	}
 }

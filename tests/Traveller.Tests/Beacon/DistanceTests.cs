@@ -13,8 +13,6 @@ namespace Traveller.Tests.Beacon {
 		{
 			var calc = new CurveFittedDistanceCalculator (0.42, 6.9, 0.05);
 			Assert.Equal (0.42 * Math.Pow (80.0 / 59, 6.9) + 0.05, calc.CalculateDistance (-59, -80), 9);
-			Assert.Equal (Math.Pow (50.0 / 59, 10), calc.CalculateDistance (-59, -50), 9);
-			Assert.Equal (-1.0, calc.CalculateDistance (-59, 0));
 		}
 
 		[Fact] // C2

@@ -8,8 +8,7 @@ namespace Org.Altbeacon.Beacon.Distance {
 		double calculateDistance (int txPower, double rssi);
 	}
 
-	/// <summary>Distance from a curve fitted to calibration readings: d = c1 * (rssi/tx)^c2 + c3,
-	/// and (rssi/tx)^10 closer than one metre.</summary>
+	/// <summary>Distance from a curve fitted to calibration readings: c1 * (rssi / txPower) ^ c2 + c3.</summary>
 	[JavaClass ("org/altbeacon/beacon/distance/CurveFittedDistanceCalculator")]
 	public class CurveFittedDistanceCalculator : DistanceCalculator {
 		readonly double coefficient1, coefficient2, coefficient3;
@@ -22,13 +21,6 @@ namespace Org.Altbeacon.Beacon.Distance {
 		}
 
 		public double calculateDistance (int txPower, double rssi)
-		{
-			if (rssi == 0)
-				return -1.0;
-			double ratio = rssi / txPower;
-			if (ratio < 1.0)
-				return Math.Pow (ratio, 10);
-			return coefficient1 * Math.Pow (ratio, coefficient2) + coefficient3;
-		}
+			=> coefficient1 * Math.Pow (rssi / txPower, coefficient2) + coefficient3;
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the beacon library's org.altbeacon.beacon.distance.ModelSpecificDistanceCalculator and
-// AndroidModel (Java side): the model in use is the best match for the requested one among the models
-// of the configuration fetched from the URL; each model carries the coefficients of its curve.
+// AndroidModel (Java side): the configuration fetched from the URL lists phone models, each with the
+// coefficients of its curve; the calculator uses the entry for the requested phone's manufacturer and
+// model, or else the entry the configuration marks as its default.
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
@@ -10,111 +11,88 @@ namespace Org.Altbeacon.Beacon.Distance {
 
 	[JavaClass ("org/altbeacon/beacon/distance/AndroidModel")]
 	public class AndroidModel {
-		readonly string version, buildNumber, model, manufacturer;
+		readonly string model, manufacturer;
 
 		public AndroidModel (string version, string buildNumber, string model, string manufacturer)
 		{
-			this.version = version;
-			this.buildNumber = buildNumber;
 			this.model = model;
 			this.manufacturer = manufacturer;
 		}
 
-		/// <summary>This device, as the host's device settings describe it.</summary>
-		public static AndroidModel forThisDevice ()
-			=> new AndroidModel (Android.OS.Build.VERSION.Release, Android.OS.Build.Id, Android.OS.Build.Model, Android.OS.Build.Manufacturer);
-
-		public string getVersion () => version;
 		public string getModel () => model;
-		public string getManufacturer () => manufacturer;
 
-		/// <summary>0 for another manufacturer; then one more for each of model, build number and version that agree.</summary>
-		public int matchScore (AndroidModel other)
-		{
-			if (!string.Equals (manufacturer, other.manufacturer, StringComparison.OrdinalIgnoreCase))
-				return 0;
-			int score = 1;
-			if (model == other.model) {
-				score++;
-				if (buildNumber == other.buildNumber) {
-					score++;
-					if (version == other.version)
-						score++;
-				}
-			}
-			return score;
-		}
+		/// <summary>Stand-in only: the same phone, by manufacturer and model, whatever the case.</summary>
+		public bool IsSamePhone (AndroidModel other)
+			=> string.Equals (manufacturer, other.manufacturer, StringComparison.OrdinalIgnoreCase)
+				&& string.Equals (model, other.model, StringComparison.OrdinalIgnoreCase);
 
-		public override string ToString () => manufacturer + ";" + model + ";" + buildNumber + ";" + version;
+		/// <summary>Stand-in only: how the fetch names the phone it asks for.</summary>
+		public string Describe () => "beacon-distance/1.0 (" + manufacturer + "; " + model + ")";
 	}
 
 	[JavaClass ("org/altbeacon/beacon/distance/ModelSpecificDistanceCalculator")]
 	public class ModelSpecificDistanceCalculator : DistanceCalculator {
-		readonly Dictionary<AndroidModel, DistanceCalculator> modelMap = new Dictionary<AndroidModel, DistanceCalculator> ();
 		readonly AndroidModel requestedModel;
 		AndroidModel model;
-		AndroidModel defaultModel;
 		DistanceCalculator calculator;
 
+		/// <summary>For the phone the host describes (its Build manufacturer and model).</summary>
 		public ModelSpecificDistanceCalculator (Android.Content.Context context, string remoteUpdateUrlString)
-			: this (context, remoteUpdateUrlString, AndroidModel.forThisDevice ())
+			: this (context, remoteUpdateUrlString, new AndroidModel (null, null, Android.OS.Build.Model, Android.OS.Build.Manufacturer))
 		{
 		}
 
 		public ModelSpecificDistanceCalculator (Android.Content.Context context, string remoteUpdateUrlString, AndroidModel model)
 		{
 			requestedModel = model;
-			if (remoteUpdateUrlString != null) {
-				var fetcher = new DistanceConfigFetcher (remoteUpdateUrlString, "Android Beacon Library;" + model);
-				fetcher.request ();
-				if (fetcher.getException () == null && fetcher.getResponseString () != null)
-					LoadModelMap (fetcher.getResponseString ());
-			}
-			SelectModel ();
+			var fetcher = new DistanceConfigFetcher (remoteUpdateUrlString, model.Describe ());
+			fetcher.request ();
+			if (fetcher.getException () == null)
+				Choose (fetcher.getResponseString ());
 		}
 
 		public AndroidModel getModel () => model;
 		public AndroidModel getRequestedModel () => requestedModel;
 
+		/// <summary>-1 when the configuration could not be had.</summary>
 		public double calculateDistance (int txPower, double rssi)
 			=> calculator == null ? -1.0 : calculator.calculateDistance (txPower, rssi);
 
-		void LoadModelMap (string json)
+		/// <summary>The configuration is {"models": [{manufacturer, model, coefficient1..3,
+		/// default}]}; one that can't be read leaves no model chosen.</summary>
+		void Choose (string json)
 		{
 			try {
 				using (var doc = JsonDocument.Parse (json)) {
-					foreach (var m in doc.RootElement.GetProperty ("models").EnumerateArray ()) {
-						var am = new AndroidModel (Str (m, "version"), Str (m, "build_number"), Str (m, "model"), Str (m, "manufacturer"));
-						modelMap [am] = new CurveFittedDistanceCalculator (
-							m.GetProperty ("coefficient1").GetDouble (),
-							m.GetProperty ("coefficient2").GetDouble (),
-							m.GetProperty ("coefficient3").GetDouble ());
-						if (m.TryGetProperty ("default", out var d) && d.ValueKind == JsonValueKind.True)
-							defaultModel = am;
+					JsonElement? fallback = null;
+					foreach (var entry in doc.RootElement.GetProperty ("models").EnumerateArray ()) {
+						var candidate = new AndroidModel (null, null, Text (entry, "model"), Text (entry, "manufacturer"));
+						if (candidate.IsSamePhone (requestedModel)) {
+							Use (candidate, entry);
+							return;
+						}
+						if (entry.TryGetProperty ("default", out var d) && d.ValueKind == JsonValueKind.True)
+							fallback = entry;
 					}
+					if (fallback is JsonElement chosen)
+						Use (new AndroidModel (null, null, Text (chosen, "model"), Text (chosen, "manufacturer")), chosen);
 				}
 			} catch (System.Exception e) when (e is JsonException || e is KeyNotFoundException || e is InvalidOperationException) {
-				modelMap.Clear ();
-				defaultModel = null;
+				model = null;
+				calculator = null;
 			}
 		}
 
-		static string Str (JsonElement e, string name)
-			=> e.TryGetProperty (name, out var v) && v.ValueKind == JsonValueKind.String ? v.GetString () : null;
-
-		void SelectModel ()
+		void Use (AndroidModel chosen, JsonElement entry)
 		{
-			int best = 0;
-			AndroidModel found = null;
-			foreach (var candidate in modelMap.Keys) {
-				int score = candidate.matchScore (requestedModel);
-				if (score > best) {
-					best = score;
-					found = candidate;
-				}
-			}
-			model = found ?? defaultModel;
-			calculator = model == null ? null : modelMap [model];
+			calculator = new CurveFittedDistanceCalculator (
+				entry.GetProperty ("coefficient1").GetDouble (),
+				entry.GetProperty ("coefficient2").GetDouble (),
+				entry.GetProperty ("coefficient3").GetDouble ());
+			model = chosen;
 		}
+
+		static string Text (JsonElement e, string name)
+			=> e.TryGetProperty (name, out var v) && v.ValueKind == JsonValueKind.String ? v.GetString () : null;
 	}
 }
