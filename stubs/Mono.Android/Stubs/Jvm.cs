@@ -259,7 +259,7 @@ namespace Stubs {
 				string inv = reg?.Connector;
 				Type it = null;
 				if (!string.IsNullOrEmpty (inv))
-					it = target.Assembly.GetType (inv.Split (',') [0].Trim ()) ?? Type.GetType (inv);
+					it = ConnectorType (target.Assembly, inv);
 				it = it ?? target.Assembly.GetType (target.FullName + "Invoker");
 				if (it != null)
 					return it;
@@ -522,13 +522,20 @@ namespace Stubs {
 			var parts = connector.Split (new [] { ':' }, 2);
 			var owner = member.DeclaringType;
 			if (parts.Length > 1) {
-				// A nested type is written Outer/Inner; a type that can't be found is refused, as registration is.
-				var tn = parts [1].Replace ('/', '+');
-				owner = owner.Assembly.GetType (tn.Split (',') [0].Trim ()) ?? Type.GetType (tn)
+				// A type that can't be found is refused, as registration is.
+				owner = ConnectorType (owner.Assembly, parts [1])
 					?? throw new TypeLoadException ("Connector type not found: " + parts [1]);
 			}
 			var get = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
 			return get?.Invoke (null, null) as Delegate;
+		}
+
+		/// <summary>A type a Register connector names ("Namespace.Outer/Inner, Assembly"), looked for first in the
+		/// assembly of the type that carries it; null when there is none.</summary>
+		static Type ConnectorType (Assembly near, string name)
+		{
+			name = name.Replace ('/', '+');
+			return near.GetType (name.Split (',') [0].Trim ()) ?? Type.GetType (name);
 		}
 
 		static object CallMember (object target, MemberInfo member, object [] args)

@@ -64,7 +64,7 @@ namespace Org.Altbeacon.Beacon.Distance {
 		{
 			try {
 				using (var doc = JsonDocument.Parse (json)) {
-					JsonElement? fallback = null;
+					(AndroidModel Model, JsonElement Entry)? fallback = null;
 					foreach (var entry in doc.RootElement.GetProperty ("models").EnumerateArray ()) {
 						var candidate = new AndroidModel (null, null, Text (entry, "model"), Text (entry, "manufacturer"));
 						if (candidate.IsSamePhone (requestedModel)) {
@@ -72,10 +72,10 @@ namespace Org.Altbeacon.Beacon.Distance {
 							return;
 						}
 						if (entry.TryGetProperty ("default", out var d) && d.ValueKind == JsonValueKind.True)
-							fallback = entry;
+							fallback = (candidate, entry);
 					}
-					if (fallback is JsonElement chosen)
-						Use (new AndroidModel (null, null, Text (chosen, "model"), Text (chosen, "manufacturer")), chosen);
+					if (fallback is var (chosen, chosenEntry))
+						Use (chosen, chosenEntry);
 				}
 			} catch (System.Exception e) when (e is JsonException || e is KeyNotFoundException || e is InvalidOperationException) {
 				model = null;
