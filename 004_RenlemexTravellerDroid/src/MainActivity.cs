@@ -160,7 +160,7 @@ namespace Renlemex.Traveller.Droid
                         {
                             CometChatHelper.Instance.LaunchCometChat();
                         }
-                        Intent.Extras.Remove(key);
+                        Intent.RemoveExtra(key);
                     }
                 }
             }

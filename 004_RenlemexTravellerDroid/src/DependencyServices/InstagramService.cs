@@ -56,18 +56,18 @@ namespace Renlemex.Traveller.Droid.DependencyServices
                 intent.PutExtra(Intent.ExtraText, content);
                 intent.SetPackage("com.instagram.android");
 
-                Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.StartActivity(Intent.CreateChooser(intent, "Share to"));
+                Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.StartActivity(Intent.CreateChooser(intent, "Share to").AddFlags(ActivityFlags.NewTask));
                 ShareInsTaskCompletion.SetResult(true);
             }
             else
             {
                 try
                 {
-                    Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.StartActivity(new Intent(Intent.ActionView, Uri.Parse("market://details?id=com.instagram.android")));
+                    Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.StartActivity(new Intent(Intent.ActionView, Uri.Parse("market://details?id=com.instagram.android")).AddFlags(ActivityFlags.NewTask));
                 }
                 catch (ActivityNotFoundException)
                 {
-                    Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.StartActivity(new Intent(Intent.ActionView, Uri.Parse("https://play.google.com/store/apps/details?id=com.instagram.android")));
+                    Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.StartActivity(new Intent(Intent.ActionView, Uri.Parse("https://play.google.com/store/apps/details?id=com.instagram.android")).AddFlags(ActivityFlags.NewTask));
                 }
 
             }

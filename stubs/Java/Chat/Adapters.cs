@@ -18,9 +18,10 @@ namespace JavaStubs.Chat.Adapters {
 
 	[JavaClass ("com/dorlero/custom/EmojiTextView")]
 	public class EmojiTextView {
-		public string text;
+		string text;
 		public EmojiTextView (Context context) { }
 		public void setText (string value) => text = value;
+		public string getText () => text;
 	}
 
 	[JavaClass ("com/dorlero/custom/RoundedImageView")]

@@ -11,8 +11,14 @@ namespace Android.Content {
 
 		public virtual Context ApplicationContext => AndroidHost.Application;
 
-		/// <summary>Starts the activity the intent names on the host.</summary>
-		public virtual void StartActivity (Intent intent) => AndroidHost.StartActivity (this, intent, -1);
+		/// <summary>Starts the activity the intent names on the host. As on Android, a context that is not an activity
+		/// may start one only into a new task (ActivityFlags.NewTask).</summary>
+		public virtual void StartActivity (Intent intent)
+		{
+			if (!(this is Android.App.Activity) && (intent.Flags & ActivityFlags.NewTask) == 0)
+				throw new Android.Util.AndroidRuntimeException ("Only an activity may start an activity without ActivityFlags.NewTask");
+			AndroidHost.StartActivity (this, intent, -1);
+		}
 
 		public const string NotificationService = "notification";
 		public const string ClipboardService = "clipboard";

@@ -1,4 +1,5 @@
-// Stand-in for android.content.Intent and ComponentName: plain objects that keep what they are given.
+// Stand-in for android.content.Intent and ComponentName: plain objects that keep what they are given. As on
+// Android, an intent's Extras is a copy of its extras.
 using System;
 using System.Collections.Generic;
 using Android.OS;
@@ -36,11 +37,14 @@ namespace Android.Content {
 
 		public string Action { get; set; }
 		public ComponentName Component { get; set; }
-		public Bundle Extras { get; private set; }
+		Bundle extras;
+		public Bundle Extras => extras == null ? null : new Bundle (extras);
+		public ActivityFlags Flags { get; set; }
 		public Android.Net.Uri Data { get; set; }
 		public string Type { get; set; }
 		public string Package { get; set; }
 
+		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
 		public Intent SetType (string type) { Type = type; return this; }
 		public Intent SetPackage (string packageName) { Package = packageName; return this; }
 
@@ -51,16 +55,22 @@ namespace Android.Content {
 		public Intent SetComponent (ComponentName component) { Component = component; return this; }
 		public Intent SetClassName (string packageName, string className) { Component = new ComponentName (packageName, className); return this; }
 
-		Bundle Ensure () => Extras ?? (Extras = new Bundle ());
+		Bundle Ensure () => extras ?? (extras = new Bundle ());
 
 		public Intent PutExtra (string name, string value) { Ensure ().PutString (name, value); return this; }
 		public Intent PutExtra (string name, bool value) { Ensure ().PutBoolean (name, value); return this; }
 		public Intent PutExtra (string name, IParcelable value) { Ensure ().PutParcelable (name, value); return this; }
 		public Intent PutExtras (Bundle extras) { Ensure ().PutAll (extras); return this; }
 
-		public bool HasExtra (string name) => Extras != null && Extras.ContainsKey (name);
-		public string GetStringExtra (string name) => Extras?.GetString (name);
-		public bool GetBooleanExtra (string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean (name, defaultValue);
-		public Java.Lang.Object GetParcelableExtra (string name) => Extras?.GetParcelable (name) as Java.Lang.Object;
+		public void RemoveExtra (string name) => extras?.Remove (name);
+		public bool HasExtra (string name) => extras != null && extras.ContainsKey (name);
+		public string GetStringExtra (string name) => extras?.GetString (name);
+		public bool GetBooleanExtra (string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean (name, defaultValue);
+		public Java.Lang.Object GetParcelableExtra (string name) => extras?.GetParcelable (name) as Java.Lang.Object;
+	}
+
+	[System.Flags]
+	public enum ActivityFlags {
+		NewTask = 0x10000000,
 	}
 }

@@ -10,6 +10,7 @@ namespace Android.OS {
 	public sealed class Bundle : Java.Lang.Object {
 		readonly Dictionary<string, object> map = new Dictionary<string, object> ();
 		public Bundle () { }
+		public Bundle (Bundle b) { PutAll (b); }
 
 		public ICollection<string> KeySet () => map.Keys;
 		public bool ContainsKey (string key) => map.ContainsKey (key);

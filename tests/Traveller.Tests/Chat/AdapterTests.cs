@@ -95,7 +95,7 @@ namespace Traveller.Tests.Chat {
 
 			adapter.OnBindViewHolder (h, hey);
 			Assert.Equal (("Ann", "01:00"), (h.SenderTextField.Text, h.MessageTimestamp.Text));
-			Assert.Equal ("hey", ((Lib.EmojiTextView) Jvm.Get (h.ChatroomMessage.Handle)).text);
+			Assert.Equal ("hey", h.ChatroomMessage.Text);
 
 			adapter.SetBtnColor (0x112233, h.AudioPlayButton, false);
 			Assert.Equal (0x112233, h.AudioPlayButton.ColorFilterColor.Value.ToArgb ());
