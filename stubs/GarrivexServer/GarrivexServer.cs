@@ -85,7 +85,8 @@ namespace Stubs.Garrivex {
 
 		public void Dispose () => Stop ();
 
-		static string FreeUrl ()
+		/// <summary>An address on this machine with a port that nothing listens on now.</summary>
+		public static string FreeUrl ()
 		{
 			var probe = new TcpListener (IPAddress.Loopback, 0);
 			probe.Start ();

@@ -1,9 +1,8 @@
-// Stand-in for the Acr.UserDialogs package (not served): Init keeps the activity dialogs would show on.
+// Stand-in for the Acr.UserDialogs package (not served): its set-up call; no dialog is shown through it here.
 using Android.App;
 
 namespace Acr.UserDialogs {
 	public static class UserDialogs {
-		public static Activity Activity { get; private set; }
-		public static void Init (Activity activity) => Activity = activity;
+		public static void Init (Activity activity) { }
 	}
 }

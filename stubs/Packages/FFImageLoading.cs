@@ -1,5 +1,5 @@
-// Stand-in for the Xamarin.FFImageLoading(.Forms) packages (not served): the image service keeps its
-// configuration; the cached-image renderer its registration.
+// Stand-in for the Xamarin.FFImageLoading(.Forms) packages (not served): the image service's and the cached-image
+// renderer's set-up calls, which load nothing here.
 using System.Net.Http;
 
 namespace FFImageLoading {
@@ -9,8 +9,7 @@ namespace FFImageLoading {
 
 	public class ImageService : IImageService {
 		public static IImageService Instance { get; } = new ImageService ();
-		public FFImageLoading.Config.Configuration Config { get; private set; }
-		public void Initialize (FFImageLoading.Config.Configuration configuration) => Config = configuration;
+		public void Initialize (FFImageLoading.Config.Configuration configuration) { }
 	}
 }
 
@@ -25,9 +24,7 @@ namespace FFImageLoading.Config {
 
 namespace FFImageLoading.Forms.Platform {
 	public class CachedImageRenderer {
-		public static bool? FastRenderers { get; private set; }
-		public static bool ImageViewHandler { get; private set; }
-		public static void Init (bool? enableFastRenderer) => FastRenderers = enableFastRenderer;
-		public static void InitImageViewHandler () => ImageViewHandler = true;
+		public static void Init (bool? enableFastRenderer) { }
+		public static void InitImageViewHandler () { }
 	}
 }

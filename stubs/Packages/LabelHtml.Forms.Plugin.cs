@@ -1,7 +1,7 @@
-// Stand-in for the LabelHtml.Forms.Plugin package (not served): the HTML label renderer's registration.
+// Stand-in for the LabelHtml.Forms.Plugin package (not served): the HTML label renderer's set-up call, which renders
+// nothing here.
 namespace LabelHtml.Forms.Plugin.Droid {
 	public class HtmlLabelRenderer {
-		public static bool IsInitialized { get; private set; }
-		public static void Initialize () => IsInitialized = true;
+		public static void Initialize () { }
 	}
 }

@@ -7,7 +7,7 @@ using Stubs;
 
 namespace Plugin.CurrentActivity {
 	public interface ICurrentActivity {
-		Activity Activity { get; set; }
+		Activity Activity { get; }
 		Context AppContext { get; }
 		void Init (Activity activity, Bundle bundle);
 	}
@@ -25,10 +25,7 @@ namespace Plugin.CurrentActivity {
 		}
 
 		/// <summary>After Init, the activity on top of the host's stack.</summary>
-		public Activity Activity {
-			get => activity == null ? null : AndroidHost.CurrentActivity ?? activity;
-			set => activity = value;
-		}
+		public Activity Activity => activity == null ? null : AndroidHost.CurrentActivity ?? activity;
 
 		public Context AppContext => Application.Context;
 

@@ -45,22 +45,13 @@ namespace Plugin.FirebasePushNotification {
 }
 
 namespace Plugin.FirebasePushNotification.Abstractions {
-	public enum NotificationActionType { Default, AuthenticationRequired, Foreground, Destructive }
+	public enum NotificationActionType { Default, Foreground }
 
-	public enum NotificationCategoryType { Default, Custom, Dismiss }
+	public enum NotificationCategoryType { Default }
 
 	public class NotificationUserAction {
-		public NotificationUserAction (string id, string title, NotificationActionType type = NotificationActionType.Default, string icon = "")
-		{
-			Id = id;
-			Title = title;
-			Type = type;
-			Icon = icon;
-		}
+		public NotificationUserAction (string id, string title, NotificationActionType type = NotificationActionType.Default, string icon = "") { Id = id; }
 		public string Id { get; }
-		public string Title { get; }
-		public NotificationActionType Type { get; }
-		public string Icon { get; }
 	}
 
 	public class NotificationUserCategory {
@@ -68,10 +59,8 @@ namespace Plugin.FirebasePushNotification.Abstractions {
 		{
 			Category = category;
 			Actions = actions;
-			Type = type;
 		}
 		public string Category { get; }
 		public List<NotificationUserAction> Actions { get; }
-		public NotificationCategoryType Type { get; }
 	}
 }

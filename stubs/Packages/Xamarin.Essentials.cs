@@ -11,15 +11,13 @@ namespace Xamarin.Essentials {
 	public static class Platform {
 		static Platform ()
 		{
-			AndroidHost.ResetHooks += () => { CurrentActivity = null; PermissionResults.Clear (); };
+			AndroidHost.ResetHooks += PermissionResults.Clear;
 		}
-
-		public static Activity CurrentActivity { get; private set; }
 
 		/// <summary>Stand-in only: the permission results handed in, oldest first.</summary>
 		public static List<(int RequestCode, string [] Permissions, Permission [] GrantResults)> PermissionResults { get; } = new List<(int, string [], Permission [])> ();
 
-		public static void Init (Activity activity, Bundle bundle) => CurrentActivity = activity;
+		public static void Init (Activity activity, Bundle bundle) { }
 
 		public static void OnRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults)
 			=> PermissionResults.Add ((requestCode, permissions, grantResults));

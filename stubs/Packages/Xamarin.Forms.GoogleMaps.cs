@@ -7,15 +7,10 @@ using Xamarin.Forms.GoogleMaps.Android;
 
 namespace Xamarin {
 	public static class FormsGoogleMaps {
-		public static bool IsInitialized { get; private set; }
-		/// <summary>Stand-in only: the configuration Init was given.</summary>
+		/// <summary>The configuration Init was given, which the maps use to make their marker icons.</summary>
 		public static PlatformConfig Config { get; private set; }
 
-		public static void Init (Activity activity, Bundle bundle, PlatformConfig config = null)
-		{
-			Config = config;
-			IsInitialized = true;
-		}
+		public static void Init (Activity activity, Bundle bundle, PlatformConfig config = null) => Config = config;
 	}
 }
 

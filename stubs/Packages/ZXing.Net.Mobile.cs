@@ -1,6 +1,6 @@
 // Stand-in for the ZXing.Net.Mobile(.Forms) packages (not served): the Android barcode writer and renderer over
-// the real served ZXing.Net (its matrix drawn into an Android.Graphics.Bitmap), the scanner's init and the
-// permission results it is handed.
+// the real served ZXing.Net (its matrix drawn into an Android.Graphics.Bitmap), the scanner's set-up calls (no
+// camera here) and the permission results it is handed.
 using System.Collections.Generic;
 using Android.Content.PM;
 using Android.Graphics;
@@ -33,15 +33,13 @@ namespace ZXing.Mobile {
 	}
 
 	public class MobileBarcodeScanner {
-		public static global::Android.App.Application Application { get; private set; }
-		public static void Initialize (global::Android.App.Application app) => Application = app;
+		public static void Initialize (global::Android.App.Application app) { }
 	}
 }
 
 namespace ZXing.Net.Mobile.Forms.Android {
 	public static class Platform {
-		public static bool IsInitialized { get; private set; }
-		public static void Init () => IsInitialized = true;
+		public static void Init () { }
 	}
 }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
@@ -13,7 +12,7 @@ namespace Traveller.Tests {
 
 		public LocalHttp (int status, string body)
 		{
-			Url = UnusedUrl ();
+			Url = Stubs.Garrivex.GarrivexServer.FreeUrl ();
 			listener.Prefixes.Add (Url);
 			listener.Start ();
 			new Thread (() => {
@@ -27,15 +26,6 @@ namespace Traveller.Tests {
 					ctx.Response.Close ();
 				}
 			}) { IsBackground = true }.Start ();
-		}
-
-		public static string UnusedUrl ()
-		{
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint) probe.LocalEndpoint).Port;
-			probe.Stop ();
-			return "http://127.0.0.1:" + port + "/";
 		}
 
 		public void Dispose () => listener.Close ();

@@ -37,10 +37,7 @@ namespace Org.Altbeacon.Beacon {
 		readonly List<Monitored> monitored = new List<Monitored> ();
 		readonly Handler handler = new Handler ();
 		bool mBackgroundMode;
-		bool mScheduledScanJobsEnabled = true;
 		long backgroundScanPeriod = 5000, backgroundBetweenScanPeriod = 60000;
-		Android.App.Notification mForegroundServiceNotification;
-		int mForegroundServiceNotificationId = -1;
 
 		BeaconManager (Context context) { mContext = context; }
 
@@ -66,16 +63,10 @@ namespace Org.Altbeacon.Beacon {
 		public long getBackgroundScanPeriod () => backgroundScanPeriod;
 		public void setBackgroundBetweenScanPeriod (long p) => backgroundBetweenScanPeriod = p;
 		public long getBackgroundBetweenScanPeriod () => backgroundBetweenScanPeriod;
-		public void setEnableScheduledScanJobs (bool enabled) => mScheduledScanJobsEnabled = enabled;
-		public bool getScheduledScanJobsEnabled () => mScheduledScanJobsEnabled;
-
-		public void enableForegroundServiceScanning (Android.App.Notification notification, int notificationId)
-		{
-			mForegroundServiceNotification = notification;
-			mForegroundServiceNotificationId = notificationId;
-		}
-		public Android.App.Notification getForegroundServiceNotification () => mForegroundServiceNotification;
-		public int getForegroundServiceNotificationId () => mForegroundServiceNotificationId;
+		// Scans come from the radio stand-in, so how they are scheduled and the foreground service's notification
+		// change nothing here.
+		public void setEnableScheduledScanJobs (bool enabled) { }
+		public void enableForegroundServiceScanning (Android.App.Notification notification, int notificationId) { }
 
 		public void addMonitorNotifier (object notifier)
 		{

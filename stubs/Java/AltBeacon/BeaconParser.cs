@@ -11,7 +11,6 @@ namespace Org.Altbeacon.Beacon {
 
 	[JavaClass ("org/altbeacon/beacon/BeaconParser")]
 	public class BeaconParser {
-		string mBeaconLayout;
 		int mMatchStart, mMatchEnd;
 		byte [] mMatchValue;
 		int mPowerStart = -1;
@@ -45,11 +44,8 @@ namespace Org.Altbeacon.Beacon {
 			}
 			if (mMatchValue == null)
 				throw new Java.Lang.IllegalArgumentException ("Layout has no m: term to tell its beacons by: " + beaconLayout);
-			mBeaconLayout = beaconLayout;
 			return this;
 		}
-
-		public string getLayout () => mBeaconLayout;
 
 		/// <summary>The beacon in a scan record (a run of AD structures: length, type, data), or null when no
 		/// manufacturer data in it matches this layout.</summary>

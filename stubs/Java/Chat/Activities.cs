@@ -1,5 +1,5 @@
-// Stand-in for the chat UI library's screens (package activities) as plain Java objects: each keeps what its
-// listeners and methods are given; the invite screen lists the user's buddies from the Conversation rows.
+// Stand-in for the chat UI library's screens (package activities) as plain Java objects: the invite screen filters
+// the user's buddies from the Conversation rows; the other screens' listeners and methods change nothing here.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,14 +10,12 @@ using Stubs;
 
 namespace JavaStubs.Chat.Activities {
 
-	/// <summary>Invite buddies to a group: a search field filters the buddies by name, a tap on a row toggles
-	/// that buddy's invitation.</summary>
+	/// <summary>Invite buddies to a group: a search field filters the buddies by name.</summary>
 	[JavaClass ("activities/CCInviteUserActivity")]
 	public class CCInviteUserActivity {
-		public string query = "";
-		public readonly List<long> invited = new List<long> ();
+		string query = "";
 
-		public List<Conversation> shown => SugarRecord.Rows<Conversation> ()
+		List<Conversation> shown => SugarRecord.Rows<Conversation> ()
 			.Where (c => c.buddyID != 0 && (c.name ?? "").IndexOf (query, StringComparison.OrdinalIgnoreCase) >= 0)
 			.OrderBy (c => c.name, StringComparer.OrdinalIgnoreCase).ToList ();
 
@@ -34,26 +32,14 @@ namespace JavaStubs.Chat.Activities {
 			return shown.Count > 0;
 		}
 
-		public void onItemClick (AdapterView parent, View view, int position, long id)
-		{
-			long buddy = shown [position].buddyID;
-			if (!invited.Remove (buddy))
-				invited.Add (buddy);
-		}
+		public void onItemClick (AdapterView parent, View view, int position, long id) { }
 	}
 
 	/// <summary>Invite by SMS: the recipients are the tokens of its token field.</summary>
 	[JavaClass ("activities/CCInviteViaSmsActivity")]
 	public class CCInviteViaSmsActivity {
-		public readonly List<object> tokens = new List<object> ();
-
-		public void onTokenAdded (object token)
-		{
-			if (!tokens.Contains (token))
-				tokens.Add (token);
-		}
-
-		public void onTokenRemoved (object token) => tokens.Remove (token);
+		public void onTokenAdded (object token) { }
+		public void onTokenRemoved (object token) { }
 	}
 
 	/// <summary>A buddy's profile: the views of its layout.</summary>
@@ -73,16 +59,14 @@ namespace JavaStubs.Chat.Activities {
 			imgVideo = new ImageView (c);
 			name = new TextView (c);
 			statusMessage = new TextView (c);
-			tvAudioCall = new TextView (c) { Text = "Audio call" };
-			tvVideoCall = new TextView (c) { Text = "Video call" };
+			tvAudioCall = new TextView (c);
+			tvVideoCall = new TextView (c);
 		}
 	}
 
-	/// <summary>Unban users of a chatroom: sending the list is noted per chatroom.</summary>
+	/// <summary>Unban users of a chatroom (no chat server here to send the list to).</summary>
 	[JavaClass ("activities/UnbanChatroomUserActivity")]
 	public class UnbanChatroomUserActivity {
-		public readonly List<long> sentForChatrooms = new List<long> ();
-
-		public void sendUnbanUserList (long chatroomId) => sentForChatrooms.Add (chatroomId);
+		public void sendUnbanUserList (long chatroomId) { }
 	}
 }

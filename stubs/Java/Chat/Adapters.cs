@@ -109,7 +109,7 @@ namespace JavaStubs.Chat.Adapters {
 	/// <summary>The chat with one buddy (chatlogTableIndex: the buddy's id).</summary>
 	[JavaClass ("adapters/OneOnOneMessageAdapter")]
 	public class OneOnOneMessageAdapter : RecyclerViewCursorAdapter {
-		public const int VIEW_TYPE_RECEIVED = 0, VIEW_TYPE_SENT = 1, VIEW_TYPE_TYPING = 2;
+		public const int VIEW_TYPE_SENT = 1, VIEW_TYPE_TYPING = 2;
 		readonly long buddyId;
 
 		public OneOnOneMessageAdapter (Context context, object recyclerView, long chatlogTableIndex) : base (context, recyclerView)

@@ -5,7 +5,6 @@ using System;
 using System.Text.Json;
 using Android.App;
 using Android.Content;
-using Android.OS;
 using Stubs;
 using IntentExtrasKeys = JavaStubs.Chat.Keys.BroadCastReceiverKeys.IntentExtrasKeys;
 
@@ -18,18 +17,10 @@ namespace JavaStubs.Chat.Readyui {
 
 		static CCReadyUI () { AndroidHost.ResetHooks += () => initializedWith = null; }
 
-		/// <summary>Whether joining a group asks first (initGroupJoin); the last dialog button pressed.</summary>
-		public bool groupJoin;
-		public int lastButton;
+		public void initGroupJoin (bool join) { }
 
-		public void initGroupJoin (bool join) => groupJoin = join;
-
-		/// <summary>A button of one of the library's dialogs: it is noted and the dialog closes.</summary>
-		public void onButtonClick (AlertDialog dialog, Android.Views.View view, int which, int id)
-		{
-			lastButton = which;
-			dialog.Dismiss ();
-		}
+		/// <summary>A button of one of the library's dialogs: the dialog closes.</summary>
+		public void onButtonClick (AlertDialog dialog, Android.Views.View view, int which, int id) => dialog.Dismiss ();
 
 		/// <summary>Starts the service for the app: success with the app's package, failure when there is no
 		/// context to run in. The answer goes to the Callbacks' successCallback / failCallback.</summary>
@@ -76,25 +67,10 @@ namespace JavaStubs.Chat.Readyui {
 	[JavaClass ("activities/CCHomeActivity")]
 	public class CCHomeActivity : Activity {
 		public const string FULL_SCREEN = "FULL_SCREEN";
-
-		public bool fullScreen;
-		public string buddyId, groupId;
-
-		protected override void OnCreate (Bundle savedInstanceState)
-		{
-			fullScreen = Intent.GetBooleanExtra (FULL_SCREEN, false);
-			buddyId = Intent.GetStringExtra (IntentExtrasKeys.BUDDY_ID);
-			groupId = Intent.GetStringExtra (IntentExtrasKeys.GROUP_ID);
-		}
 	}
 
 	[JavaClass ("dortalio/dorlero/com/readyui/BuildConfig")]
 	public sealed class BuildConfig {
-		public const string APPLICATION_ID = "dortalio.dorlero.com.readyui";
-		public const string BUILD_TYPE = "debug";
-		public const string FLAVOR = "";
-		public const int VERSION_CODE = 1;
-		public const string VERSION_NAME = "1.0";
-		public static readonly bool DEBUG = BUILD_TYPE == "debug";
+		public static readonly bool DEBUG = true;
 	}
 }

@@ -17,9 +17,6 @@ namespace com.cytelix.mobile.connect.checkout.dialog {
 		CheckoutPaymentMethod paymentMethod;
 		ImageButton paymentButton;
 
-		/// <summary>The intent last handed to continueOnNewIntent (kept, nothing to continue here).</summary>
-		public Intent newIntent;
-
 		public string getPaymentBrand () => paymentBrand;
 		public void setPaymentBrand (string brand) => paymentBrand = brand;
 		public CheckoutPaymentMethod getPaymentMethod () => paymentMethod;
@@ -29,7 +26,8 @@ namespace com.cytelix.mobile.connect.checkout.dialog {
 		public ImageButton getPaymentButton ()
 			=> paymentButton ?? (AndroidHost.CurrentActivity == null ? null : paymentButton = new ImageButton (AndroidHost.CurrentActivity));
 
-		public void continueOnNewIntent (Intent intent) => newIntent = intent;
+		/// <summary>Nothing to continue here: no checkout runs in the fragment itself.</summary>
+		public void continueOnNewIntent (Intent intent) { }
 
 		[JniSig ("(Lcom/cytelix/mobile/connect/checkout/meta/CheckoutSettings;)V")]
 		public void submitTransaction (CheckoutSettings settings) => StartCheckout (settings, null);
@@ -63,14 +61,13 @@ namespace com.cytelix.mobile.connect.checkout.dialog {
 	[JavaClass ("com/cytelix/mobile/connect/checkout/dialog/PaymentButtonSupportFragment")]
 	public class PaymentButtonSupportFragment : PaymentButton { }
 
-	/// <summary>Its header views (b: a TextView, c and d: ImageButtons) are fields the subclasses set; a(int) keeps
-	/// the value it is given.</summary>
+	/// <summary>Its header views (b: a TextView, c and d: ImageButtons) are fields the subclasses set; a(int)
+	/// changes nothing here.</summary>
 	[JavaClass ("com/cytelix/mobile/connect/checkout/dialog/BaseFragment")]
 	public class BaseFragment {
 		public TextView b;
 		public ImageButton c, d;
-		public int lastA;
 
-		public void a (int value) => lastA = value;
+		public void a (int value) { }
 	}
 }

@@ -12,7 +12,6 @@ namespace com.cytelix.mobile.connect {
 	public abstract class JavaEnum<T> where T : JavaEnum<T> {
 		static T [] all;
 		string n;
-		int o;
 
 		static T [] All {
 			get {
@@ -22,7 +21,6 @@ namespace com.cytelix.mobile.connect {
 					for (int i = 0; i < fs.Length; i++) {
 						a [i] = (T) fs [i].GetValue (null);
 						a [i].n = fs [i].Name;
-						a [i].o = i;
 					}
 					all = a;
 				}
@@ -31,7 +29,6 @@ namespace com.cytelix.mobile.connect {
 		}
 
 		public string name () { _ = All; return n; }
-		public int ordinal () { _ = All; return o; }
 		public override string ToString () => name ();
 
 		public static T [] values () => (T []) All.Clone ();

@@ -6,7 +6,7 @@ using Android.Runtime;
 using Stubs;
 
 namespace Android.App {
-	public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+	public enum Result { Canceled = 0 }
 
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class ApplicationAttribute : Attribute {
@@ -103,7 +103,7 @@ namespace Android.App {
 
 namespace Android.Content.PM {
 	[Flags]
-	public enum ConfigChanges { Orientation = 0x80, KeyboardHidden = 0x20, ScreenSize = 0x400 }
+	public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
 }
 
 namespace Android.Runtime {

@@ -63,7 +63,6 @@ namespace Android.Content {
 		public Intent PutExtras (Bundle extras) { Ensure ().PutAll (extras); return this; }
 
 		public void RemoveExtra (string name) => extras?.Remove (name);
-		public bool HasExtra (string name) => extras != null && extras.ContainsKey (name);
 		public string GetStringExtra (string name) => extras?.GetString (name);
 		public bool GetBooleanExtra (string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean (name, defaultValue);
 		public Java.Lang.Object GetParcelableExtra (string name) => extras?.GetParcelable (name) as Java.Lang.Object;

@@ -13,7 +13,6 @@ namespace Android.OS {
 		public Bundle (Bundle b) { PutAll (b); }
 
 		public ICollection<string> KeySet () => map.Keys;
-		public bool ContainsKey (string key) => map.ContainsKey (key);
 		public void Remove (string key) => map.Remove (key);
 		public void PutAll (Bundle b) { foreach (var kv in b.map) map [kv.Key] = kv.Value; }
 		public object Get (string key) => map.TryGetValue (key, out var v) ? v : null;

@@ -8,7 +8,7 @@ using Stubs;
 
 namespace Android.Runtime {
 
-	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
 	public interface IJavaObject : IDisposable {
 		IntPtr Handle { get; }

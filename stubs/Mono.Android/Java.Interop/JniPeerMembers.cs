@@ -5,16 +5,11 @@ using Stubs;
 
 namespace Java.Interop {
 
-	public enum JniObjectReferenceType { Invalid, Local, Global, WeakGlobal }
+	public enum JniObjectReferenceType { Local, Global }
 
 	public struct JniObjectReference {
-		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
-		{
-			Handle = handle;
-			Type = type;
-		}
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public JniObjectReferenceType Type { get; }
 	}
 
 	[StructLayout (LayoutKind.Explicit)]

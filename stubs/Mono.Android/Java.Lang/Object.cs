@@ -143,8 +143,6 @@ namespace Java.Lang {
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object {
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name () => (string) Jvm.Call (Jvm.Get (Handle), "name", "()Ljava/lang/String;");
-		public int Ordinal () => (int) Jvm.Call (Jvm.Get (Handle), "ordinal", "()I");
 	}
 
 	/// <summary>A boxed Java double; its Java side is itself.</summary>

@@ -240,7 +240,7 @@ namespace Stubs {
 				new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
 			if (ctor == null)
 				throw new InvalidCastException ("No (IntPtr, JniHandleOwnership) constructor on " + t.FullName);
-			return ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
+			return Unwrap (() => ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer }));
 		}
 
 		static Type PeerType (object javaObject, Type target)

@@ -34,14 +34,19 @@ namespace Stubs {
 			readonly Dictionary<string, string> pending = new Dictionary<string, string> ();
 			public Editor (SharedPreferences file) { this.file = file; }
 
+			/// <summary>A null value removes the key, as on Android.</summary>
 			public ISharedPreferencesEditor PutString (string key, string value) { pending [key] = value; return this; }
 
 			public void Apply () => Commit ();
 
 			public bool Commit ()
 			{
-				foreach (var kv in pending)
-					file.Values [kv.Key] = kv.Value;
+				foreach (var kv in pending) {
+					if (kv.Value == null)
+						file.Values.Remove (kv.Key);
+					else
+						file.Values [kv.Key] = kv.Value;
+				}
 				pending.Clear ();
 				return true;
 			}

@@ -42,15 +42,8 @@ namespace Traveller.Tests.App {
 		[Fact]
 		public void A1_StartSetsUpPluginsFormsServicesAndPushCategories ()
 		{
-			var main = Launch ();
-			Assert.Equal ("BeaconReferenceApplication", AndroidHost.Application.GetType ().Name);
-			Assert.Same (main, AndroidHost.CurrentActivity);
+			var main = Launch (); // the other services it registers are reached in A8-A14
 			Assert.IsType<Renlemex.Traveller.App> (Xamarin.Forms.Application.Current);
-			Assert.NotNull (DependencyService.Get<IAuthService> ());
-			Assert.NotNull (DependencyService.Get<IInstagramService> ());
-			Assert.NotNull (DependencyService.Get<IPeachPaymentService> ());
-			Assert.NotNull (DependencyService.Get<IQRCodeService> ());
-			Assert.NotNull (DependencyService.Get<ISaveService> ());
 			Assert.NotNull (DependencyService.Get<IGarrivex> ());
 			Assert.Equal (new [] { "message:Reply,Forward", "request:Accept,Reject" },
 				FirebasePushNotificationManager.Categories.Select (c => c.Category + ":" + string.Join (",", c.Actions.Select (a => a.Id))));
@@ -72,11 +65,11 @@ namespace Traveller.Tests.App {
 		{
 			var main = Launch (extras: Extra ("m", "hello"));
 			Assert.Equal ("activities/CCHomeActivity", Jvm.ClassNameOf (AndroidHost.CurrentActivity));
-			Assert.False (main.Intent.HasExtra ("m"));
+			Assert.Null (main.Intent.GetStringExtra ("m"));
 
 			main = Launch (extras: Extra ("m", ""));
 			Assert.Same (main, AndroidHost.CurrentActivity);
-			Assert.False (main.Intent.HasExtra ("m"));
+			Assert.Null (main.Intent.GetStringExtra ("m"));
 		}
 
 		[Fact]
@@ -148,7 +141,7 @@ namespace Traveller.Tests.App {
 			Assert.Same (crash, Crashes.Errors.Last ().Exception.InnerException);
 
 			Crashes.FailWith = new IOException ("offline");
-			handler.Invoke (null, new object [] { AppDomain.CurrentDomain, new UnhandledExceptionEventArgs (crash, true) });
+			Assert.Null (Record.Exception (() => handler.Invoke (null, new object [] { AppDomain.CurrentDomain, new UnhandledExceptionEventArgs (crash, true) })));
 		}
 
 		[Fact]

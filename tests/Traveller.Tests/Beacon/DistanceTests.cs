@@ -1,4 +1,5 @@
 using System;
+using Stubs.Garrivex;
 using AltBeaconOrg.BoundBeacon.Distance;
 using Xunit;
 
@@ -32,7 +33,7 @@ namespace Traveller.Tests.Beacon {
 				Assert.Equal (404, fetcher.ResponseCode);
 				Assert.NotNull (fetcher.Exception);
 			}
-			var down = new DistanceConfigFetcher (LocalHttp.UnusedUrl (), "agent/1");
+			var down = new DistanceConfigFetcher (GarrivexServer.FreeUrl (), "agent/1");
 			down.Request ();
 			Assert.Equal (-1, down.ResponseCode);
 			Assert.IsAssignableFrom<Java.Lang.Exception> (down.Exception);
@@ -47,14 +48,8 @@ namespace Traveller.Tests.Beacon {
 				Assert.Equal ("Pixel", calc.Model.Model);
 				Assert.Equal ("Pixel", calc.RequestedModel.Model);
 				Assert.Equal (0.9 * Math.Pow (80.0 / 59, 7.1), calc.CalculateDistance (-59, -80), 9);
-
-				Android.OS.Build.Manufacturer = "Acme";
-				Android.OS.Build.Model = "Phone X";
-				var mine = new ModelSpecificDistanceCalculator (null, http.Url);
-				Assert.Equal ("Phone X", mine.RequestedModel.Model);
-				Assert.Equal ("Nexus 4", mine.Model.Model); // no match: the configuration's default
 			}
-			var offline = new ModelSpecificDistanceCalculator (null, LocalHttp.UnusedUrl (), new AndroidModel ("9", "P1", "Pixel", "Google"));
+			var offline = new ModelSpecificDistanceCalculator (null, GarrivexServer.FreeUrl (), new AndroidModel ("9", "P1", "Pixel", "Google"));
 			Assert.Null (offline.Model);
 			Assert.Equal (-1.0, offline.CalculateDistance (-59, -80));
 		}

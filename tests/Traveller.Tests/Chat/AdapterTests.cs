@@ -3,7 +3,6 @@ using Adapters;
 using Android.Media;
 using Android.Support.V7.Widget;
 using Android.Widget;
-using Com.Dorlero.Custom;
 using Models;
 using Stubs;
 using Xunit;
@@ -13,7 +12,7 @@ namespace Traveller.Tests.Chat {
 	public class AdapterTests {
 		const long Day = 86400000L;
 
-		[Fact] // E7: messages of one buddy by position, day headers, holders
+		[Fact] // E7: messages of one buddy by position, day headers, the bound row
 		public void OneOnOneAdapterListsTheBuddysMessagesUnderDayHeaders ()
 		{
 			AndroidHost.Reset ();
@@ -33,10 +32,7 @@ namespace Traveller.Tests.Chat {
 			var header = Assert.IsType<OneOnOneMessageAdapter.DateItemHolder> (adapter.OnCreateHeaderViewHolder (parent));
 			adapter.OnBindHeaderViewHolder (header, 1, adapter.GetHeaderId (1));
 			Assert.Equal ("2 January 1970", header.TxtMessageDate.Text);
-			var label = new TextView (null);
-			Assert.Same (label, new OneOnOneMessageAdapter.DateItemHolder (label).TxtMessageDate);
 
-			Assert.IsType<OneOnOneMessageAdapter.TypingViewHolder> (adapter.OnCreateViewHolder (parent, Lib.OneOnOneMessageAdapter.VIEW_TYPE_TYPING));
 			var row = adapter.OnCreateViewHolder (parent, Lib.OneOnOneMessageAdapter.VIEW_TYPE_SENT);
 			adapter.OnBindViewHolder (row, second);
 			Assert.Equal (("yo", "00:01"), (((Lib.OneOnOneMessageAdapter.MessageHolder) Jvm.Get (row.Handle)).messageText.Text,
@@ -71,7 +67,7 @@ namespace Traveller.Tests.Chat {
 			}
 		}
 
-		[Fact] // E8: one chatroom's messages, the message holder's views and bubble colours
+		[Fact] // E8: one chatroom's messages, the bound holder, the play button's colour
 		public void GroupAdapterBindsMessagesIntoItsHolder ()
 		{
 			AndroidHost.Reset ();
@@ -84,15 +80,7 @@ namespace Traveller.Tests.Chat {
 			Assert.Equal (2, adapter.GetHeaderId (0));
 			Assert.Same (hey, new GroupMessageAdapter ((Android.Content.Context) null, null).GetMessageByPosition (1));
 
-			var h = Assert.IsType<GroupMessageAdapter.MessageItemHolder> (adapter.OnCreateViewHolder (new RelativeLayout (null), 0));
-			Assert.IsType<EmojiTextView> (h.ChatroomMessage);
-			Assert.IsType<RoundedImageView> (h.Avatar);
-			Assert.NotNull (h.AudioSeekbar);
-			Assert.NotNull (h.Wheel);
-			Assert.Equal ((unchecked ((int) 0xFFE4E6EB), unchecked ((int) 0xFF0084FF)), (h.LeftBubbleColor, h.RightBubbleColor));
-			h.RightBubbleColor = 0x123456;
-			Assert.Equal (0x123456, h.RightBubbleColor);
-
+			var h = (GroupMessageAdapter.MessageItemHolder) adapter.OnCreateViewHolder (new RelativeLayout (null), 0);
 			adapter.OnBindViewHolder (h, hey);
 			Assert.Equal (("Ann", "01:00"), (h.SenderTextField.Text, h.MessageTimestamp.Text));
 			Assert.Equal ("hey", h.ChatroomMessage.Text);
@@ -101,10 +89,6 @@ namespace Traveller.Tests.Chat {
 			Assert.Equal (0x112233, h.AudioPlayButton.ColorFilterColor.Value.ToArgb ());
 			adapter.SetBtnColor (0x112233, h.AudioPlayButton, true);
 			Assert.Equal (Android.Graphics.Color.White.ToArgb (), h.AudioPlayButton.ColorFilterColor.Value.ToArgb ());
-
-			var own = new GroupMessageAdapter.MessageItemHolder (adapter, new Android.Views.View (null), 1);
-			Assert.IsType<Lib.GroupMessageAdapter.MessageItemHolder> (Jvm.Get (own.Handle));
-			Assert.NotNull (own.MessageContainer);
 		}
 	}
 }

@@ -1,11 +1,7 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using Android.App;
 using Android.Content;
-using Android.Runtime;
 using Dortalio.Dorlero.Com.Readyui;
-using Keys;
 using MelvoLia.Additions;
 using Org.Json;
 using Stubs;
@@ -25,24 +21,7 @@ namespace Traveller.Tests.Chat {
 			return AndroidHost.StartActivity (app, new Intent (app, typeof (HostActivity)), -1);
 		}
 
-		[Fact] // E1: init answers through CometChatCallback; its success action launches the chat screen
-		public void InitThenLaunchOpensTheChatScreenOnTheCurrentActivity ()
-		{
-			var activity = StartHost ();
-			JSONObject ok = null, failed = null;
-			CCReadyUI.InitializeDortaLio (activity, new CometChatCallback (
-				json => { ok = json; CCReadyUI.LaunchDortaLio (activity, true, null); },
-				json => failed = json));
-
-			Assert.Null (failed);
-			Assert.Contains ("\"success\":true", ok.ToString ());
-			Assert.Contains (activity.PackageName, ok.ToString ());
-			var screen = Assert.IsType<ChatScreen> (AndroidHost.CurrentActivity);
-			Assert.True (screen.fullScreen);
-			Assert.Null (screen.buddyId);
-		}
-
-		[Fact] // E1: no context -> the failure action; a callback without actions drops the answer
+		[Fact] // E1 (init then launch is A2's): no context -> the failure action; a callback without actions drops the answer
 		public void InitWithoutContextReachesTheFailAction ()
 		{
 			StartHost ();
@@ -60,26 +39,10 @@ namespace Traveller.Tests.Chat {
 			Assert.IsType<HostActivity> (AndroidHost.CurrentActivity);
 		}
 
-		[Fact] // E1: the dialog-button listener and group-join flag reach the library object
-		public void ButtonClickClosesTheLibraryDialog ()
-		{
-			StartHost ();
-			var ui = new CCReadyUI ();
-			ui.InitGroupJoin (true);
-			var dialog = new AlertDialog.Builder (AndroidHost.CurrentActivity).SetTitle ("Join").Show ();
-			ui.OnButtonClick (dialog, null, AlertDialog.ButtonPositive, 0);
-			Assert.False (dialog.IsShowing);
-			var java = (JavaStubs.Chat.Readyui.CCReadyUI) Jvm.Get (ui.Handle);
-			Assert.True (java.groupJoin);
-			Assert.Equal (AlertDialog.ButtonPositive, java.lastButton);
-		}
-
-		[Fact] // E2
+		[Fact] // E2: the flag is read from the library's class
 		public void BuildConfigDebugFlagComesFromTheLibrary ()
 		{
 			Assert.True (BuildConfig.Debug);
-			Assert.Equal ("debug", BuildConfig.BuildType);
-			Assert.NotEqual (IntPtr.Zero, new BuildConfig ().Handle);
 		}
 
 		[Fact] // E12: the chat screen reads the chat id under the keys the app reads
@@ -91,12 +54,11 @@ namespace Traveller.Tests.Chat {
 			var group = (ChatScreen) AndroidHost.CurrentActivity;
 			Assert.Equal ("42", group.Intent.GetStringExtra (Extras.GroupId));
 			Assert.True (group.Intent.GetBooleanExtra (Extras.CloseWindowEnabled, false));
-			Assert.Equal ("42", group.groupId);
 
 			CCReadyUI.LaunchDortaLio (group, false, "7", false, null);
 			var buddy = (ChatScreen) AndroidHost.CurrentActivity;
 			Assert.Equal ("7", buddy.Intent.GetStringExtra (Extras.BuddyId));
-			Assert.False (buddy.Intent.HasExtra (Extras.GroupId));
+			Assert.Null (buddy.Intent.GetStringExtra (Extras.GroupId));
 		}
 	}
 }

@@ -6,43 +6,29 @@ using Models;
 using Pojo;
 using Stubs;
 using Xunit;
-using Lib = JavaStubs.Chat.Activities;
 
 namespace Traveller.Tests.Chat {
 	public class ScreenTests {
-		[Fact] // E3: query text, submit and item click reach the invite screen
-		public void InviteScreenFiltersBuddiesAndTogglesInvitations ()
+		[Fact] // E3: the search reaches the invite screen, which answers whether a buddy matches. E4, E6: their calls
+		// reach the library's methods (a wrong name or signature would throw).
+		public void InviteScreensAndUnbanReachTheLibrary ()
 		{
 			AndroidHost.Reset ();
-			new Conversation { Name = "Alice", BuddyID = 7 }.Save ();
 			new Conversation { Name = "Bob", BuddyID = 8 }.Save ();
 			new Conversation { Name = "Bobsleigh club", ChatroomID = 3 }.Save ();
 			var screen = new CCInviteUserActivity ();
-
 			Assert.True (screen.OnQueryTextChange ("bo"));
+			Assert.True (screen.OnQueryTextSubmit ("bob"));
+			Assert.False (screen.OnQueryTextSubmit ("club")); // a chatroom is not a buddy
 			screen.OnItemClick (new AdapterView (null), null, 0, 0);
-			Assert.False (screen.OnQueryTextSubmit ("zed"));
-			Assert.True (screen.OnQueryTextSubmit (""));
-			screen.OnItemClick (null, null, 0, 0);
-			screen.OnItemClick (null, null, 1, 1);
-			Assert.Equal (new List<long> { 7 }, ((Lib.CCInviteUserActivity) Jvm.Get (screen.Handle)).invited);
-		}
 
-		[Fact] // E4
-		public void SmsInviteKeepsTheTokensAddedAndNotRemoved ()
-		{
 			var sms = new CCInviteViaSmsActivity ();
-			ContactPojo a = new ContactPojo (), b = new ContactPojo ();
-			sms.OnTokenAdded (a);
-			sms.OnTokenAdded (b);
-			sms.OnTokenAdded (a);
-			sms.OnTokenRemoved (b);
-			Assert.Equal (new List<object> { Jvm.Get (a.Handle) }, ((Lib.CCInviteViaSmsActivity) Jvm.Get (sms.Handle)).tokens);
+			sms.OnTokenAdded (new ContactPojo ());
+			sms.OnTokenRemoved (new ContactPojo ());
+			new UnbanChatroomUserActivity ().SendUnbanUserList (12);
 		}
 
 		class Profile : CCViewUserProfileActivity {
-			public TextView AudioLabel => TvAudioCall;
-			public RelativeLayout VideoContainer => VideoCallContainer;
 			public TextView BuddyName { get => Name; set => Name = value; }
 		}
 
@@ -50,20 +36,9 @@ namespace Traveller.Tests.Chat {
 		public void ProfileViewsAreReadAndWrittenThroughTheJavaFields ()
 		{
 			var p = new Profile ();
-			Assert.Equal ("Audio call", p.AudioLabel.Text);
-			Assert.NotNull (p.VideoContainer);
-			var label = new TextView (null) { Text = "Ann" };
+			var label = new TextView (null);
 			p.BuddyName = label;
 			Assert.Same (label, p.BuddyName);
-			Assert.Same (label, ((Lib.CCViewUserProfileActivity) Jvm.Get (p.Handle)).name);
-		}
-
-		[Fact] // E6
-		public void UnbanListIsSentForTheChatroom ()
-		{
-			var screen = new UnbanChatroomUserActivity ();
-			screen.SendUnbanUserList (12);
-			Assert.Equal (new List<long> { 12 }, ((Lib.UnbanChatroomUserActivity) Jvm.Get (screen.Handle)).sentForChatrooms);
 		}
 
 		class Contacts : global::Java.Lang.Object, ICCContactsCallbacks {

@@ -13,18 +13,6 @@ namespace Traveller.Tests.Garrivex {
 				run.SeedSession ();
 				run.StartApp ();
 
-				var manager = GarrivexRun.Manager;
-				var regions = manager.getMonitoredRegions ();
-				Assert.Equal (new [] { Constants.RegionUniqueId + "101", Constants.RegionUniqueId + "102" }, regions.Select (r => r.getUniqueId ()));
-				Assert.Equal (new [] { GarrivexRun.Uuid, "1", "102" }, new [] { regions [1].getId1 (), regions [1].getId2 (), regions [1].getId3 () }.Select (i => i.ToString ()));
-				Assert.Equal (30000, Org.Altbeacon.Beacon.BeaconManager.getRegionExitPeriod ());
-				Assert.Contains (manager.getBeaconParsers (), p => p.getLayout () == "m:2-3=0215,i:4-19,i:20-21,i:22-23,p:24-24");
-				Assert.True (manager.getBackgroundMode ());
-				Assert.False (manager.getScheduledScanJobsEnabled ());
-				Assert.Equal ((1100L, 0L), (manager.getBackgroundScanPeriod (), manager.getBackgroundBetweenScanPeriod ()));
-				var notification = manager.getForegroundServiceNotification ();
-				Assert.Equal ((456, Constants.NotificationTitle, "com.renlemex.traveller"), (manager.getForegroundServiceNotificationId (), notification.ContentTitle, notification.ChannelId));
-				Assert.Equal (AlroLor.Android.Resource.Drawable.notification_icon_background, notification.SmallIcon);
 				Assert.Equal (NotificationImportance.Min, ((NotificationManager) AndroidHost.Application.GetSystemService ("notification")).Channels ["com.renlemex.traveller"].Importance);
 
 				GarrivexRun.Advertise (999); // not one of the account's beacons

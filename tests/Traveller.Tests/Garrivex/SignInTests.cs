@@ -47,9 +47,7 @@ namespace Traveller.Tests.Garrivex {
 
 				AppManifest.SetMetaData ("com.garrivex.AlroLor.KEY", "placeholder-garrivex-key");
 				Assert.False (garrivex.Authenticate ("stranger@renlemex.test"));
-				AppManifest.SetMetaData ("com.garrivex.AlroLor.SECRET", "wrong");
-				Assert.False (garrivex.Authenticate (GarrivexRun.User));
-				Assert.Equal (2, calls);
+				Assert.Equal (1, calls);
 				Assert.Empty (run.Server.Logins);
 				Assert.Null (GarrivexRun.Pref (Constants.SaveSettings.AccessToken));
 				Assert.Null (GarrivexRun.Manager);

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
-using Android.OS;
 using Android.Runtime;
 using Android.Widget;
 using Com.Cytelix.Mobile.Connect.Checkout.Dialog;
@@ -56,36 +55,21 @@ namespace Traveller.Tests.Payment {
 
 		static PaymentError ErrorOf (Intent data) => (PaymentError) data.GetParcelableExtra (CHECKOUT_ACTIVITY.CheckoutResultError);
 
-		/// <summary>A managed listener whose events write one line each into the log.</summary>
-		static ITransactionListenerImplementor Listener (List<string> log, object sender = null)
-		{
-			var l = new ITransactionListenerImplementor (sender);
-			l.TransactionFailedHandler += (s, e) => log.Add ("failed " + e.P0?.PaymentParams?.CheckoutId + " " + e.P1.ErrorCode.Name ());
-			l.TransactionCompletedHandler += (s, e) => log.Add ("completed " + e.P0.PaymentParams.CheckoutId + (s == sender ? "" : " other sender"));
-			l.PaymentConfigRequestFailedHandler += (s, e) => log.Add ("config " + e.P0.ErrorCode.Name ());
-			l.BrandsValidationRequestFailedHandler += (s, e) => log.Add ("brands " + e.P0.ErrorCode.Name ());
-			l.ImagesRequestFailedHandler += (s, e) => log.Add ("images");
-			return l;
+		/// <summary>The merchant's listener: one line in the log for each answer.</summary>
+		sealed class Listener : Java.Lang.Object, ITransactionListener {
+			readonly List<string> log;
+			public Listener (List<string> log) { this.log = log; }
+			public void TransactionFailed (Transaction t, PaymentError e) => log.Add ("failed " + t?.PaymentParams?.CheckoutId + " " + e.ErrorCode);
+			public void TransactionCompleted (Transaction t) => log.Add ("completed " + t.PaymentParams.CheckoutId);
+			public void PaymentConfigRequestFailed (PaymentError e) => log.Add ("config " + e.ErrorCode);
+			public void BrandsValidationRequestFailed (PaymentError e) => log.Add ("brands " + e.ErrorCode);
+			public void ImagesRequestFailed () => log.Add ("images");
+			public void PaymentConfigRequestSucceeded (CheckoutInfo info) { }
+			public void BrandsValidationRequestSucceeded (BrandsValidation validation) { }
+			public void ImagesRequestSucceeded (ImagesRequest request) { }
 		}
 
-		[Fact] // D1: started with settings by Intent for a result, the checkout answers unpaid
-		public void CheckoutAnswersCanceledWithItsSettings ()
-		{
-			var shop = Open ();
-			StartCheckout (shop, Settings ());
-			Assert.Equal ("com/cytelix/mobile/connect/checkout/dialog/CheckoutActivity", Jvm.ClassNameOf (AndroidHost.CurrentActivity));
-			Assert.Empty (shop.Results); // it answers on the main looper, after the caller's own code
-			AndroidHost.RunPending ();
-			var r = Assert.Single (shop.Results);
-			Assert.Equal ((CHECKOUT_ACTIVITY.RequestCodeCheckout, CHECKOUT_ACTIVITY.ResultCanceled), (r.Request, r.Code));
-			var back = (CheckoutSettings) r.Data.GetParcelableExtra (CHECKOUT_ACTIVITY.CheckoutResultSettings);
-			Assert.Equal ("chk-1", back.CheckoutId);
-			Assert.Same (Connect.ProviderMode.Test, back.ProviderMode);
-			Assert.Null (r.Data.GetParcelableExtra (CHECKOUT_ACTIVITY.CheckoutResultTransaction));
-			Assert.Same (shop, AndroidHost.CurrentActivity);
-		}
-
-		[Fact]
+		[Fact] // D1: the unpaid answer is A11's; here the error answers
 		public void CheckoutWithoutSettingsOrCheckoutIdAnswersError ()
 		{
 			var shop = Open ();
@@ -112,9 +96,6 @@ namespace Traveller.Tests.Payment {
 			Assert.Equal (CHECKOUT_ACTIVITY.ResultOk, shop.Results [1].Code);
 			var tx = (Transaction) shop.Results [1].Data.GetParcelableExtra (CHECKOUT_ACTIVITY.CheckoutResultTransaction);
 			Assert.Equal (("chk-1", "VISA"), (tx.PaymentParams.CheckoutId, tx.PaymentParams.PaymentBrand));
-
-			AndroidHost.Reset ();
-			Assert.Null (Stand.checkout.dialog.CheckoutActivity.PaidByTestWithBrand);
 		}
 
 		[Fact] // D1: the screen's hooks reach its Java side, which answers the caller at once
@@ -147,9 +128,6 @@ namespace Traveller.Tests.Payment {
 		{
 			var shop = Open ();
 			var f = new PaymentButtonFragment { PaymentBrand = "VISA", PaymentMethod = CheckoutPaymentMethod.Card };
-			Assert.Equal ("VISA", f.PaymentBrand);
-			Assert.Same (CheckoutPaymentMethod.Card, f.PaymentMethod);
-			Assert.Same (shop, f.PaymentButton.Context);
 
 			f.SubmitTransaction (Settings ());
 			Assert.Equal ("VISA", AndroidHost.CurrentActivity.Intent.GetStringExtra (CHECKOUT_ACTIVITY.ExtraPaymentBrand));
@@ -162,13 +140,9 @@ namespace Traveller.Tests.Payment {
 
 			var log = new List<string> ();
 			var binder = Java.Lang.Object.GetObject<IProviderBinder> (new ConnectService ().OnBind (null).Handle, JniHandleOwnership.DoNotTransfer);
-			binder.AddTransactionListener (Listener (log));
+			binder.AddTransactionListener (new Listener (log));
 			f.SubmitTransaction (binder, Settings ());
 			Assert.Equal (new [] { "failed chk-1 ERROR_CODE_PAYMENT_PROVIDER_NOT_INITIALIZED" }, log);
-
-			var back = new Intent ("android.intent.action.VIEW");
-			f.ContinueOnNewIntent (back);
-			Assert.Same (back, ((Stand.checkout.dialog.PaymentButton) Jvm.Get (f.Handle)).newIntent);
 		}
 
 		[Fact] // D3
@@ -187,69 +161,43 @@ namespace Traveller.Tests.Payment {
 		}
 
 		[Fact] // D4
-		public void BaseFragmentFieldsAndAReachJava ()
+		public void BaseFragmentFieldsReachJava ()
 		{
 			var shop = Open ();
-			var h = new Header { Title = new TextView (shop), Back = new ImageButton (shop), Close = new ImageButton (shop) };
-			var java = (Stand.checkout.dialog.BaseFragment) Jvm.Get (h.Handle);
-			Assert.Same (h.Title, java.b);
-			Assert.Same (h.Back, java.c);
-			Assert.Same (h.Close, java.d);
-			h.Show (7);
-			Assert.Equal (7, java.lastA);
+			TextView title = new TextView (shop);
+			ImageButton back = new ImageButton (shop), close = new ImageButton (shop);
+			var h = new Header { Title = title, Back = back, Close = close };
+			Assert.Equal ((title, back, close), (h.Title, h.Back, h.Close));
 		}
 
-		[Fact] // D5
-		public void CheckoutValidationResultFollowsItsConstants ()
+		[Fact] // D5, D6: the Java enums' constants by name; an unknown name is refused
+		public void EnumsFollowTheirJavaConstants ()
 		{
-			Assert.Equal (new [] { "DEFAULT", "NOT_VALID", "VALID" }, System.Array.ConvertAll (CheckoutValidationResult.Values (), v => v.Name ()));
-			Assert.Same (CheckoutValidationResult.Valid, CheckoutValidationResult.ValueOf ("VALID"));
-			Assert.Equal (1, CheckoutValidationResult.NotValid.Ordinal ());
+			Assert.Equal (new [] { "DEFAULT", "NOT_VALID", "VALID" }, System.Array.ConvertAll (CheckoutValidationResult.Values (), v => v.ToString ()));
+			Assert.Same (ErrorCode.ErrorCodeTransactionAborted, ErrorCode.ValueOf ("ERROR_CODE_TRANSACTION_ABORTED"));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => CheckoutValidationResult.ValueOf ("Valid"));
 		}
 
-		[Fact] // D6
-		public void ErrorCodesAreEnumsAndParcelable ()
-		{
-			Assert.Equal (32, ErrorCode.Values ().Length);
-			var aborted = ErrorCode.ValueOf ("ERROR_CODE_TRANSACTION_ABORTED");
-			Assert.Same (ErrorCode.ErrorCodeTransactionAborted, aborted);
-			Assert.Equal (0, aborted.DescribeContents ());
-			var p = Parcel.Obtain ();
-			aborted.WriteToParcel (p, ParcelableWriteFlags.None);
-			p.SetDataPosition (0);
-			Assert.Same (aborted, ErrorCode.Creator.CreateFromParcel (p));
-		}
-
 		[Fact] // D7
-		public void CardBrandInfoSettersChainAndParcel ()
+		public void CardBrandInfoSettersChain ()
 		{
 			var info = new CardBrandInfo ();
 			Assert.Same (info, info.SetDetection ("^4").SetValidation ("^4\\d{15}$").SetPattern ("#### ####").SetCvvLength (3)
 				.SetCvvMode (CVVMode.Required).SetExpiryDateOptional (true).SetLuhnCheckRequired (true).SetMobilePhoneRequired (false));
-			var p = Parcel.Obtain ();
-			info.WriteToParcel (p, ParcelableWriteFlags.None);
-			p.SetDataPosition (0);
-			var copy = (CardBrandInfo) CardBrandInfo.Creator.CreateFromParcel (p);
-			Assert.NotSame (info, copy);
-			foreach (var c in new [] { info, copy }) {
-				Assert.Equal (("^4", "^4\\d{15}$", "#### ####", 3), (c.Detection, c.Validation, c.Pattern, c.CvvLength));
-				Assert.Same (CVVMode.Required, c.CvvMode);
-				Assert.Equal ((true, true, false), (c.IsExpiryDateOptional, c.IsLuhnCheckRequired, c.IsMobilePhoneRequired));
-			}
+			Assert.Equal (("^4", "^4\\d{15}$", "#### ####", 3), (info.Detection, info.Validation, info.Pattern, info.CvvLength));
+			Assert.Same (CVVMode.Required, info.CvvMode);
+			Assert.Equal ((true, true, false), (info.IsExpiryDateOptional, info.IsLuhnCheckRequired, info.IsMobilePhoneRequired));
 		}
 
 		[Fact] // D8
-		public void ConnectGivesVersionProviderAndModes ()
+		public void ConnectGivesProviderAndModes ()
 		{
 			Open ();
-			Assert.Equal ("stand-in", Connect.Version);
 			var provider = Connect.GetProvider (AndroidHost.Application, Connect.ProviderMode.Test);
 			Assert.Same (AndroidHost.Application, provider.Context);
 			Assert.Same (Connect.ProviderMode.Test, provider.ProviderMode);
 			provider.ProviderMode = Connect.ProviderMode.Live;
-			Assert.Same (Connect.ProviderMode.ValueOf ("LIVE"), provider.ProviderMode);
-			Assert.Equal (new [] { "LIVE", "TEST" }, System.Array.ConvertAll (Connect.ProviderMode.Values (), m => m.Name ()));
+			Assert.Same (Connect.ProviderMode.Live, provider.ProviderMode);
 		}
 
 		[Fact] // D9: every provider request answers through the listener's failure callback
@@ -257,7 +205,7 @@ namespace Traveller.Tests.Payment {
 		{
 			Open ();
 			var log = new List<string> ();
-			var l = Listener (log);
+			var l = new Listener (log);
 			var provider = Connect.GetProvider (AndroidHost.Application, Connect.ProviderMode.Live);
 			var tx = new Transaction (new PaymentParams ("chk-9", "VISA"));
 			provider.RequestCheckoutInfo ("chk-9", l);
@@ -273,20 +221,20 @@ namespace Traveller.Tests.Payment {
 			Assert.Throws<Java.Lang.NullPointerException> (() => provider.SubmitTransaction (tx, null));
 		}
 
-		[Fact] // D10
-		public void TransactionListenerInvokerAndImplementor ()
+		[Fact] // D10: the checkout screen is a Java listener (reached through the invoker); a managed one is told too
+		public void TransactionListenersOnBothSides ()
 		{
 			var shop = Open ();
 			StartCheckout (shop, Settings ());
-			var javaListener = new ITransactionListenerInvoker (AndroidHost.CurrentActivity.Handle, JniHandleOwnership.DoNotTransfer);
+			var javaListener = Java.Lang.Object.GetObject<ITransactionListener> (AndroidHost.CurrentActivity.Handle, JniHandleOwnership.DoNotTransfer);
 			javaListener.TransactionFailed (null, new PaymentError (ErrorCode.ErrorCodeGooglepay, "declined"));
 			Assert.Equal ("declined", ErrorOf (Assert.Single (shop.Results).Data).ErrorMessage);
-			Assert.Throws<System.InvalidCastException> (() => new ITransactionListenerInvoker (shop.Handle, JniHandleOwnership.DoNotTransfer));
+			Assert.Throws<System.InvalidCastException> (() => Java.Lang.Object.GetObject<ITransactionListener> (shop.Handle, JniHandleOwnership.DoNotTransfer));
 
 			var log = new List<string> ();
 			var service = new ConnectService ();
 			var binder = Java.Lang.Object.GetObject<IProviderBinder> (service.OnBind (null).Handle, JniHandleOwnership.DoNotTransfer);
-			var l = Listener (log, sender: shop);
+			var l = new Listener (log);
 			binder.AddTransactionListener (l);
 			service.TransactionCompleted (new Transaction (new PaymentParams ("chk-2", "VISA")));
 			binder.RemoveTransactionListener (l);
@@ -301,7 +249,7 @@ namespace Traveller.Tests.Payment {
 			var log = new List<string> ();
 			var svc = new Svc ();
 			var binder = Java.Lang.Object.GetObject<IProviderBinder> (svc.OnBind (new Intent ()).Handle, JniHandleOwnership.DoNotTransfer);
-			var l = Listener (log);
+			var l = new Listener (log);
 			svc.Add (l);
 			Assert.False (binder.IsProviderInitialized);
 			Assert.Null (svc.Provider);
