@@ -1,5 +1,6 @@
 // Stand-in for the beacon library's org.altbeacon.beacon.Region (Java side): up to three identifiers (the unique
-// id it is made with is not kept, as nothing reads it); a beacon is in the region when it carries each identifier the region gives, in its place.
+// id it is made with is not kept, as nothing reads it); a beacon is in the region when it carries each identifier
+// the region gives, in its place.
 using Stubs;
 
 namespace Org.Altbeacon.Beacon {
