@@ -43,6 +43,7 @@ namespace com.cytelix.mobile.connect {
 	}
 
 	/// <summary>A Parcelable.Creator: makes the object back from what its writeToParcel wrote.</summary>
+	[JavaClass ("android/os/Parcelable$Creator")]
 	public sealed class Creator {
 		readonly Func<Parcel, object> create;
 		public Creator (Func<Parcel, object> create) { this.create = create; }

@@ -1,6 +1,5 @@
-// Stand-in for android.os.Parcel: a plain container of the values written to it, read back in order (reading
-// past the end gives null / 0, as Android's does). Android makes parcels when it hands objects between processes,
-// which this host does not do.
+// Stand-in for android.os.Parcel: a plain container of the values written to it, read back in order from the
+// data position (reading past the end gives null / 0, as Android's does).
 using System.Collections.Generic;
 using Android.Runtime;
 
@@ -12,7 +11,18 @@ namespace Android.OS {
 
 		Parcel () { }
 
-		void Write (object value) => values.Add (value);
+		public static Parcel Obtain () => new Parcel ();
+
+		public void SetDataPosition (int pos) => position = pos;
+
+		void Write (object value)
+		{
+			if (position < values.Count)
+				values [position] = value;
+			else
+				values.Add (value);
+			position++;
+		}
 
 		object Read () => position < values.Count ? values [position++] : null;
 

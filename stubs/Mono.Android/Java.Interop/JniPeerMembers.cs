@@ -128,8 +128,8 @@ namespace Java.Interop {
 			readonly JniPeerMembers members;
 			internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
 
-			object Get (string encodedMember, IJavaPeerable self) => Jvm.GetField (Target (self), Jvm.SplitId (encodedMember).Name);
-			void Set (string encodedMember, IJavaPeerable self, object value) => Jvm.SetField (Target (self), Jvm.SplitId (encodedMember).Name, value);
+			object Get (string encodedMember, IJavaPeerable self) => Jvm.GetField (Target (self), encodedMember);
+			void Set (string encodedMember, IJavaPeerable self, object value) => Jvm.SetField (Target (self), encodedMember, value);
 
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Ref (Get (encodedMember, self));
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
@@ -144,7 +144,7 @@ namespace Java.Interop {
 			readonly JniPeerMembers members;
 			internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
-			object Get (string encodedMember) => Jvm.GetStaticField (members.JniPeerTypeName, Jvm.SplitId (encodedMember).Name);
+			object Get (string encodedMember) => Jvm.GetStaticField (members.JniPeerTypeName, encodedMember);
 
 			public JniObjectReference GetObjectValue (string encodedMember) => Ref (Get (encodedMember));
 			public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);

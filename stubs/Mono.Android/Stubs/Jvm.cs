@@ -401,16 +401,13 @@ namespace Stubs {
 			var pars = m.GetParameters ();
 			for (int i = 0; i < pars.Length; i++) {
 				var pt = pars [i].ParameterType;
-				var want = PrimitiveOf (ps [i]);
-				if (want != null) {
-					if (pt != want)
-						return false;
-				} else if (pt.IsPrimitive)
-					return false;
-				else if (args != null && args [i] != null && !pt.IsInstanceOfType (args [i]))
+				if (!FitsType (pt, ps [i]) || (!pt.IsPrimitive && args != null && args [i] != null && !pt.IsInstanceOfType (args [i])))
 					return false;
 			}
-			return true;
+			// A reference return type is not compared: stand-ins declare narrower ones, as Java's bridge methods allow.
+			var ret = ParseSignature (sig).Return;
+			bool refRet = ret [0] == 'L' || ret [0] == '[';
+			return !(m is MethodInfo mi) || (refRet ? !mi.ReturnType.IsPrimitive && mi.ReturnType != typeof (void) : FitsType (mi.ReturnType, ret));
 		}
 
 		static Type PrimitiveOf (string t)
@@ -580,35 +577,56 @@ namespace Stubs {
 
 		// ---- fields ----
 
-		public static object GetField (object target, string name)
+		/// <summary>A field's value by its JNI id ("name.descriptor").</summary>
+		public static object GetField (object target, string id)
 		{
-			var f = FieldOf (target.GetType (), name, false);
+			var f = FieldOf (target.GetType (), id, false);
 			if (f is FieldInfo fi) return fi.GetValue (target);
 			if (f is PropertyInfo pi) return pi.GetValue (target);
-			throw new Java.Lang.NoSuchFieldError (ClassNameOf (target) + "." + name);
+			throw new Java.Lang.NoSuchFieldError (ClassNameOf (target) + "." + id);
 		}
 
-		public static void SetField (object target, string name, object value)
+		public static void SetField (object target, string id, object value)
 		{
-			var f = FieldOf (target.GetType (), name, false);
+			var f = FieldOf (target.GetType (), id, false);
 			if (f is FieldInfo fi) fi.SetValue (target, value);
 			else if (f is PropertyInfo pi) pi.SetValue (target, value);
-			else throw new Java.Lang.NoSuchFieldError (ClassNameOf (target) + "." + name);
+			else throw new Java.Lang.NoSuchFieldError (ClassNameOf (target) + "." + id);
 		}
 
-		public static object GetStaticField (string className, string name)
+		public static object GetStaticField (string className, string id)
 		{
 			var c = FindClass (className);
-			var f = c.StubType == null ? null : FieldOf (c.StubType, name, true);
+			var f = c.StubType == null ? null : FieldOf (c.StubType, id, true);
 			if (f is FieldInfo fi) return fi.GetValue (null);
 			if (f is PropertyInfo pi) return pi.GetValue (null);
-			throw new Java.Lang.NoSuchFieldError (className + "." + name);
+			throw new Java.Lang.NoSuchFieldError (className + "." + id);
 		}
 
-		static MemberInfo FieldOf (Type t, string name, bool isStatic)
+		/// <summary>The field or property of that name whose type fits the descriptor, as a JNI field id must.</summary>
+		static MemberInfo FieldOf (Type t, string id, bool isStatic)
 		{
+			var (name, sig) = SplitId (id);
 			var flags = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy | (isStatic ? BindingFlags.Static : BindingFlags.Instance);
-			return (MemberInfo) t.GetField (name, flags) ?? t.GetProperty (name, flags);
+			var f = (MemberInfo) t.GetField (name, flags) ?? t.GetProperty (name, flags);
+			var type = (f as FieldInfo)?.FieldType ?? (f as PropertyInfo)?.PropertyType;
+			return type != null && FitsType (type, sig) ? f : null;
+		}
+
+		/// <summary>Whether a stand-in's declared type is the JNI type given; a type with no Java name (object, a
+		/// managed helper) is taken for any reference type.</summary>
+		static bool FitsType (Type t, string jni)
+		{
+			var p = jni == "V" ? typeof (void) : PrimitiveOf (jni);
+			if (p != null)
+				return t == p;
+			if (t.IsPrimitive || t == typeof (void))
+				return false;
+			if (t.IsArray)
+				return jni [0] == '[' && FitsType (t.GetElementType (), jni.Substring (1));
+			var name = t == typeof (string) ? "java/lang/String"
+				: t.GetCustomAttribute<JavaClassAttribute> (false)?.Name ?? t.GetCustomAttribute<RegisterAttribute> (false)?.Name;
+			return name == null || jni == "L" + name + ";";
 		}
 	}
 }

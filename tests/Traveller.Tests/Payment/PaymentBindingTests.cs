@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Android.App;
 using Android.Content;
+using Android.OS;
 using Android.Runtime;
 using Android.Widget;
 using Com.Cytelix.Mobile.Connect.Checkout.Dialog;
@@ -170,23 +171,34 @@ namespace Traveller.Tests.Payment {
 			Assert.Equal ((title, back, close), (h.Title, h.Back, h.Close));
 		}
 
-		[Fact] // D5, D6: the Java enums' constants by name; an unknown name is refused
+		[Fact] // D5, D6: the Java enums' constants by name; an unknown name is refused; an ErrorCode through a parcel
 		public void EnumsFollowTheirJavaConstants ()
 		{
 			Assert.Equal (new [] { "DEFAULT", "NOT_VALID", "VALID" }, System.Array.ConvertAll (CheckoutValidationResult.Values (), v => v.ToString ()));
 			Assert.Same (ErrorCode.ErrorCodeTransactionAborted, ErrorCode.ValueOf ("ERROR_CODE_TRANSACTION_ABORTED"));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => CheckoutValidationResult.ValueOf ("Valid"));
+			var p = Parcel.Obtain ();
+			ErrorCode.ErrorCodeTransactionAborted.WriteToParcel (p, ParcelableWriteFlags.None);
+			p.SetDataPosition (0);
+			Assert.Same (ErrorCode.ErrorCodeTransactionAborted, ErrorCode.Creator.CreateFromParcel (p));
 		}
 
-		[Fact] // D7
+		[Fact] // D7: the setters chain, and a copy through a parcel keeps every value
 		public void CardBrandInfoSettersChain ()
 		{
 			var info = new CardBrandInfo ();
 			Assert.Same (info, info.SetDetection ("^4").SetValidation ("^4\\d{15}$").SetPattern ("#### ####").SetCvvLength (3)
 				.SetCvvMode (CVVMode.Required).SetExpiryDateOptional (true).SetLuhnCheckRequired (true).SetMobilePhoneRequired (false));
-			Assert.Equal (("^4", "^4\\d{15}$", "#### ####", 3), (info.Detection, info.Validation, info.Pattern, info.CvvLength));
-			Assert.Same (CVVMode.Required, info.CvvMode);
-			Assert.Equal ((true, true, false), (info.IsExpiryDateOptional, info.IsLuhnCheckRequired, info.IsMobilePhoneRequired));
+			var p = Parcel.Obtain ();
+			info.WriteToParcel (p, ParcelableWriteFlags.None);
+			p.SetDataPosition (0);
+			var copy = (CardBrandInfo) CardBrandInfo.Creator.CreateFromParcel (p);
+			Assert.NotSame (info, copy);
+			foreach (var c in new [] { info, copy }) {
+				Assert.Equal (("^4", "^4\\d{15}$", "#### ####", 3), (c.Detection, c.Validation, c.Pattern, c.CvvLength));
+				Assert.Same (CVVMode.Required, c.CvvMode);
+				Assert.Equal ((true, true, false), (c.IsExpiryDateOptional, c.IsLuhnCheckRequired, c.IsMobilePhoneRequired));
+			}
 		}
 
 		[Fact] // D8
