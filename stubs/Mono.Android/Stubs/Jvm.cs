@@ -178,15 +178,16 @@ namespace Stubs {
 			case Array _: return "java/lang/Object[]";
 			}
 			for (var t = o.GetType (); t != null; t = t.BaseType) {
-				var jc = t.GetCustomAttribute<JavaClassAttribute> (false);
-				if (jc != null)
-					return jc.Name;
-				var reg = t.GetCustomAttribute<RegisterAttribute> (false);
-				if (reg != null)
-					return reg.Name;
+				var name = JavaNameOf (t);
+				if (name != null)
+					return name;
 			}
 			return "java/lang/Object";
 		}
+
+		/// <summary>The Java name a type itself carries: a stand-in's [JavaClass], else a binding's [Register].</summary>
+		static string JavaNameOf (Type t)
+			=> t.GetCustomAttribute<JavaClassAttribute> (false)?.Name ?? t.GetCustomAttribute<RegisterAttribute> (false)?.Name;
 
 		/// <summary>Whether a Java-side object is an instance of a class (stub type, or a registered name
 		/// anywhere in a managed object's type chain and interfaces).</summary>
@@ -200,15 +201,7 @@ namespace Stubs {
 				return true;
 			if (c.Name == "java/lang/String")
 				return o is string;
-			foreach (var t in TypeAndInterfaces (o.GetType ())) {
-				var jc = t.GetCustomAttribute<JavaClassAttribute> (false);
-				if (jc != null && jc.Name == c.Name)
-					return true;
-				var reg = t.GetCustomAttribute<RegisterAttribute> (false);
-				if (reg != null && reg.Name == c.Name)
-					return true;
-			}
-			return false;
+			return TypeAndInterfaces (o.GetType ()).Any (t => JavaNameOf (t) == c.Name);
 		}
 
 		static IEnumerable<Type> TypeAndInterfaces (Type t)
@@ -624,8 +617,7 @@ namespace Stubs {
 				return false;
 			if (t.IsArray)
 				return jni [0] == '[' && FitsType (t.GetElementType (), jni.Substring (1));
-			var name = t == typeof (string) ? "java/lang/String"
-				: t.GetCustomAttribute<JavaClassAttribute> (false)?.Name ?? t.GetCustomAttribute<RegisterAttribute> (false)?.Name;
+			var name = t == typeof (string) ? "java/lang/String" : JavaNameOf (t);
 			return name == null || jni == "L" + name + ";";
 		}
 	}
