@@ -46,6 +46,7 @@ namespace Renlemex.Traveller.Droid.DependencyServices
                 if ((int)Android.OS.Build.VERSION.SdkInt >= 24)
                 {
                     uri = FileProvider.GetUriForFile(Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext, "com.renlemex.traveller.fileprovider", file);
+                    intent.AddFlags(ActivityFlags.GrantReadUriPermission);
                 }
                 else
                 {
@@ -69,6 +70,7 @@ namespace Renlemex.Traveller.Droid.DependencyServices
                 {
                     Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.StartActivity(new Intent(Intent.ActionView, Uri.Parse("https://play.google.com/store/apps/details?id=com.instagram.android")).AddFlags(ActivityFlags.NewTask));
                 }
+                ShareInsTaskCompletion.SetResult(false);
 
             }
         }

@@ -70,6 +70,7 @@ namespace Android.Content {
 
 	[System.Flags]
 	public enum ActivityFlags {
+		GrantReadUriPermission = 0x00000001,
 		NewTask = 0x10000000,
 	}
 }

@@ -197,6 +197,7 @@ namespace Traveller.Tests.App {
 			Assert.Equal (("com.instagram.android", "image/*", "My trip"), (send.Package, send.Type, send.GetStringExtra (Intent.ExtraText)));
 			Assert.StartsWith (uriStart, send.GetParcelableExtra (Intent.ExtraStream).ToString ());
 			Assert.EndsWith ("/tmp/trip.jpg", send.GetParcelableExtra (Intent.ExtraStream).ToString ());
+			Assert.Equal (uriStart.StartsWith ("content:"), send.Flags.HasFlag (ActivityFlags.GrantReadUriPermission)); // the receiver may read the provider's file
 		}
 
 		[Theory]
@@ -206,8 +207,10 @@ namespace Traveller.Tests.App {
 		{
 			Launch ();
 			AndroidHost.HandledActions.Add (Intent.ActionView + ":" + handledScheme);
-			DependencyService.Get<IInstagramService> ().OpenShareOnInstagram ("/tmp/trip.jpg", "My trip");
+			var shared = DependencyService.Get<IInstagramService> ().OpenShareOnInstagram ("/tmp/trip.jpg", "My trip");
 			Assert.Equal (opened, AndroidHost.ExternalIntents.Single ().Data.ToString ());
+			Assert.True (shared.IsCompleted); // the caller is not left waiting
+			Assert.False (shared.Result);
 		}
 
 		[Fact]
