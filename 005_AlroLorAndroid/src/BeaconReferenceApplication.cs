@@ -72,7 +72,7 @@ namespace AlroLor.Android
             ConfigScanBeacon();
         }
 
-        private void ConfigScanBeacon()
+        private async void ConfigScanBeacon()
         {
 
             var hardwares = new List<Hardware>();
@@ -84,11 +84,14 @@ namespace AlroLor.Android
 
             // Call api get Hardware
             apiService = new GarrivexApiService();
-            // Blocks the calling thread until the profile request completes.
-            var response = Task.Run(async () =>
+            // Awaited, so the calling thread (the main thread at application start) is not blocked;
+            // the rest runs on its context once the profile request completes.
+            var response = await Task.Run(async () =>
             {
                 return await apiService.GetProfileInfo();
-            }).ConfigureAwait(true).GetAwaiter().GetResult();
+            }).ConfigureAwait(true);
+            // Another call may have finished configuring while this one waited.
+            if (beaconManager != null) return;
 
             if (response.Status == HttpStatusCode.OK)
             {

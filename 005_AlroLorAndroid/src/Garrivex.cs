@@ -32,12 +32,13 @@ namespace AlroLor.Android
         {
             try
             {
-                // A cached token short-circuits sign-in: the user argument is ignored and scanning
-                // is not started on this path.
+                // A token cached for the same user short-circuits sign-in; scanning is started as
+                // after a login.
                 string token = Helpers.Settings.GetAppSettings(Constants.SaveSettings.AccessToken);
-                if (!string.IsNullOrEmpty(token))
+                if (!string.IsNullOrEmpty(token) && user == Helpers.Settings.GetAppSettings(Constants.SaveSettings.User))
                 {
                     GarrivexApiService.accessToken = token;
+                    this.StartScan();
                     return true;
                 }
 
@@ -57,7 +58,7 @@ namespace AlroLor.Android
                 if (loginResponse.Status == System.Net.HttpStatusCode.OK)
                 {
                     // Session values are cached before the token is handed to the api service, so
-                    // the next Authenticate takes the cached path.
+                    // the next Authenticate for this user takes the cached path.
                     Helpers.Settings.AddOrUpdateAppSettings(Constants.SaveSettings.AccessToken, loginResponse.Data.AccessToken);
                     Helpers.Settings.AddOrUpdateAppSettings(Constants.SaveSettings.Key, key);
                     Helpers.Settings.AddOrUpdateAppSettings(Constants.SaveSettings.Secret, secret);

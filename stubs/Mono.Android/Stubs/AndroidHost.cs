@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -59,7 +60,10 @@ namespace Stubs {
 			Activities.Clear ();
 			ExternalIntents.Clear ();
 			HandledActions.Clear ();
-			queue.Clear ();
+			lock (gate) {
+				queue.Clear ();
+				mainContext = null; // the old process is gone: what it still posts is dropped
+			}
 			GrantedPermissions.Clear ();
 			PermissionRequests.Clear ();
 			Dialogs.Clear ();
@@ -99,6 +103,9 @@ namespace Stubs {
 			if (Application.Handle == IntPtr.Zero)
 				typeof (Java.Lang.Object).GetMethod ("SetHandle", BindingFlags.Instance | BindingFlags.NonPublic)
 					.Invoke (Application, new object [] { Jvm.NewSelf (Application), Android.Runtime.JniHandleOwnership.DoNotTransfer });
+			// As on Android, the thread that starts the app is its main thread: an await there resumes on the main looper.
+			lock (gate)
+				SynchronizationContext.SetSynchronizationContext (mainContext = new MainThreadContext ());
 			Application.OnCreate ();
 			return Application;
 		}
@@ -176,24 +183,54 @@ namespace Stubs {
 
 		// ---- the main looper ----
 
+		static readonly object gate = new object ();
+		static MainThreadContext mainContext;
+
 		internal static void Schedule (Action action, long delayMillis)
 		{
-			queue.Add ((Now + Math.Max (0, delayMillis), seq++, action));
+			lock (gate) {
+				queue.Add ((Now + Math.Max (0, delayMillis), seq++, action));
+				Monitor.PulseAll (gate);
+			}
 		}
 
-		/// <summary>Advances the clock, running each message as it falls due.</summary>
+		/// <summary>Advances the clock, running each message as it falls due. While an async method started on the
+		/// main thread is in flight, its continuation is a message to come, so the looper waits for it.</summary>
 		public static void Advance (long millis)
 		{
 			long end = Now + millis;
 			while (true) {
-				var due = queue.Where (m => m.Due <= end).OrderBy (m => m.Due).ThenBy (m => m.Seq).FirstOrDefault ();
-				if (due.Action == null)
-					break;
-				queue.Remove (due);
+				(long Due, long Seq, Action Action) due;
+				lock (gate) {
+					while ((due = queue.Where (m => m.Due <= end).OrderBy (m => m.Due).ThenBy (m => m.Seq).FirstOrDefault ()).Action == null
+						&& mainContext?.Operations > 0)
+						if (!Monitor.Wait (gate, TimeSpan.FromMinutes (2)))
+							throw new TimeoutException ("The main looper waited two minutes for an async method's continuation.");
+					if (due.Action == null)
+						break;
+					queue.Remove (due);
+				}
 				Now = Math.Max (Now, due.Due);
 				due.Action ();
 			}
 			Now = end;
+		}
+
+		/// <summary>The main thread's SynchronizationContext: what is posted to it runs as a message on the main looper;
+		/// it counts the async void methods in flight.</summary>
+		sealed class MainThreadContext : SynchronizationContext {
+			internal int Operations;
+
+			public override void Post (SendOrPostCallback d, object state)
+			{
+				lock (gate)
+					if (this == mainContext)
+						Schedule (() => d (state), 0);
+			}
+
+			public override void OperationStarted () { lock (gate) Operations++; }
+			public override void OperationCompleted () { lock (gate) { Operations--; Monitor.PulseAll (gate); } }
+			public override SynchronizationContext CreateCopy () => this;
 		}
 
 		/// <summary>Runs the messages due now.</summary>

@@ -177,6 +177,7 @@ namespace Traveller.Tests.App {
 			Assert.Equal ("Failed!", Analytics.Events.Last ().Properties ["Result"]);
 
 			Stubs.SharedPreferences.Open (Constants.PreferencesName).Values [Constants.SaveSettings.AccessToken] = "stored-token";
+			Stubs.SharedPreferences.Open (Constants.PreferencesName).Values [Constants.SaveSettings.User] = "anna";
 			auth.GarrivexAuthentication ("anna");
 			Assert.Equal (("Garrivex Authentication", "Successed!"), (Analytics.Events.Last ().Name, Analytics.Events.Last ().Properties ["Result"]));
 			AlroLor.Android.ApiServices.GarrivexApiService.accessToken = null;

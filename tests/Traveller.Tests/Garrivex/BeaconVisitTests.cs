@@ -3,6 +3,7 @@ using AlroLor.Android.Commons;
 using Android.App;
 using Stubs;
 using Xunit;
+using GarrivexSdk = AlroLor.Android.Garrivex;
 
 namespace Traveller.Tests.Garrivex {
 	public class BeaconVisitTests {
@@ -11,7 +12,12 @@ namespace Traveller.Tests.Garrivex {
 		{
 			using (var run = new GarrivexRun ()) {
 				run.SeedSession ();
-				run.StartApp ();
+				AndroidHost.StartApplication (GarrivexRun.AppType);
+				Assert.Null (GarrivexRun.Manager); // OnCreate does not wait for the profile request
+				run.StartActivity ();
+				Assert.True (new GarrivexSdk ().Authenticate (GarrivexRun.User)); // signs in meanwhile: one configuration
+				AndroidHost.RunPending ();
+				Assert.Equal (2, GarrivexRun.Manager.getMonitoredRegions ().Count);
 
 				Assert.Equal (NotificationImportance.Min, ((NotificationManager) AndroidHost.Application.GetSystemService ("notification")).Channels ["com.renlemex.traveller"].Importance);
 
@@ -94,6 +100,12 @@ namespace Traveller.Tests.Garrivex {
 				run.Server.Stop ();
 				run.StartApp ();
 				Assert.Null (GarrivexRun.Manager); // no cached list: not configured
+
+				run.Server.Start ();
+				run.StartActivity ();
+				Assert.True (new GarrivexSdk ().Authenticate (GarrivexRun.User)); // cached session: configured now
+				AndroidHost.RunPending ();
+				Assert.Equal (2, GarrivexRun.Manager.getMonitoredRegions ().Count);
 			}
 		}
 	}

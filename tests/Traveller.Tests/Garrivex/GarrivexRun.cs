@@ -37,7 +37,12 @@ namespace Traveller.Tests.Garrivex {
 				AndroidHost.GrantedPermissions.Add (Android.Manifest.Permission.AccessCoarseLocation);
 		}
 
-		public void StartApp () => AndroidHost.StartApplication (AppType);
+		/// <summary>The app's start, then its main looper until the awaited profile request has answered.</summary>
+		public void StartApp ()
+		{
+			AndroidHost.StartApplication (AppType);
+			AndroidHost.RunPending ();
+		}
 
 		/// <summary>The app's activity, which runs Garrivex.Init as MainActivity does.</summary>
 		public TestActivity StartActivity ()

@@ -17,6 +17,7 @@ namespace Traveller.Tests.Garrivex {
 				Assert.Null (GarrivexRun.Manager);
 
 				Assert.True (new GarrivexSdk ().Authenticate (GarrivexRun.User));
+				AndroidHost.RunPending ();
 				Assert.False (string.IsNullOrEmpty (GarrivexRun.Pref (Constants.SaveSettings.AccessToken)));
 				Assert.Equal (GarrivexRun.User, GarrivexRun.Pref (Constants.SaveSettings.User));
 				Assert.Equal ("placeholder-garrivex-key", GarrivexRun.Pref (Constants.SaveSettings.Key));
@@ -25,9 +26,12 @@ namespace Traveller.Tests.Garrivex {
 				Assert.Equal (2, GarrivexRun.Manager.getMonitoredRegions ().Count);
 				Assert.Empty (AndroidHost.Dialogs); // permission already granted
 
-				// Cached path: no second login, whatever the user argument.
-				Assert.True (new GarrivexSdk ().Authenticate (null));
+				// Cached path for the same user: no second login; another user signs in.
+				Assert.True (new GarrivexSdk ().Authenticate (GarrivexRun.User));
 				Assert.Equal (1, run.Server.Logins [GarrivexRun.User]);
+				Assert.True (new GarrivexSdk ().Authenticate ("guide@renlemex.test"));
+				Assert.Equal (1, run.Server.Logins ["guide@renlemex.test"]);
+				Assert.Equal ("guide@renlemex.test", GarrivexRun.Pref (Constants.SaveSettings.User));
 			}
 		}
 
@@ -63,6 +67,7 @@ namespace Traveller.Tests.Garrivex {
 				var activity = run.StartActivity ();
 				Assert.True (new GarrivexSdk ().Authenticate (GarrivexRun.User));
 
+				AndroidHost.RunPending ();
 				var dialog = Assert.Single (AndroidHost.Dialogs);
 				Assert.Equal ("This app needs location access", dialog.Title);
 				Assert.NotNull (GarrivexRun.Manager); // scanning starts without waiting for the answer
