@@ -230,7 +230,6 @@ namespace Stubs {
 
 			public override void OperationStarted () { lock (gate) Operations++; }
 			public override void OperationCompleted () { lock (gate) { Operations--; Monitor.PulseAll (gate); } }
-			public override SynchronizationContext CreateCopy () => this;
 		}
 
 		/// <summary>Runs the messages due now.</summary>
