@@ -32,7 +32,7 @@ namespace AlroLor.Android
 
         private static GarrivexApiService apiService;
         private static BeaconManager beaconManager;
-        private bool anotherLogged = false;
+        private bool reloginTried = false;
 
         //Temp detect beacons
         private static List<GarrivexBeacon> detectBeacons;
@@ -223,29 +223,29 @@ namespace AlroLor.Android
             }
             // Only one re-login is tried per run of Unauthorized replies. The flag stays set
             // through the retried post, and any other status clears it.
-            if (response.Status == HttpStatusCode.Unauthorized && !this.anotherLogged)
+            if (response.Status == HttpStatusCode.Unauthorized && !this.reloginTried)
             {
-                this.anotherLogged = true;
-                if (AuthenticateOther())
+                this.reloginTried = true;
+                if (Relogin())
                 {
                     this.SendEntryBeacon(beacon);
                 }
             }
             else
             {
-                this.anotherLogged = false;
+                this.reloginTried = false;
             }
         }
 
         private void SendLeaveBeacon(string uuid, string majorId, string minorId)
         {
-            var response = Task.Run(async () =>
+            Task.Run(async () =>
             {
                 return await apiService.PostLeave(uuid, majorId, minorId);
             }).ConfigureAwait(true).GetAwaiter().GetResult();
         }
 
-        private bool AuthenticateOther()
+        private bool Relogin()
         {
             var key = Settings.GetAppSettings(Constants.SaveSettings.Key);
             var secret = Settings.GetAppSettings(Constants.SaveSettings.Secret);
