@@ -1,5 +1,5 @@
 using Android.App;
-using Dortalio.Dorlero.Com.Readyui;
+using Cometchat.Dorlero.Com.Readyui;
 using MelvoLia.Additions;
 using Plugin.CurrentActivity;
 
@@ -17,8 +17,8 @@ namespace Renlemex.Traveller.Helpers
         public void LaunchCometChat()
         {
             Activity activity = CrossCurrentActivity.Current.Activity;
-            CCReadyUI.InitializeDortaLio(activity, new CometChatCallback(
-                success => CCReadyUI.LaunchDortaLio(activity, true, null),
+            CCReadyUI.InitializeCometChat(activity, new CometChatCallback(
+                success => CCReadyUI.LaunchCometChat(activity, true, null),
                 fail => { }));
         }
     }

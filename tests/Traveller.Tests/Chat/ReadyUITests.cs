@@ -1,7 +1,7 @@
 using System;
 using Android.App;
 using Android.Content;
-using Dortalio.Dorlero.Com.Readyui;
+using Cometchat.Dorlero.Com.Readyui;
 using MelvoLia.Additions;
 using Org.Json;
 using Stubs;
@@ -26,16 +26,16 @@ namespace Traveller.Tests.Chat {
 		{
 			StartHost ();
 			JSONObject failed = null;
-			CCReadyUI.InitializeDortaLio (null, new CometChatCallback (_ => throw new Exception ("no success expected"), json => failed = json));
+			CCReadyUI.InitializeCometChat (null, new CometChatCallback (_ => throw new Exception ("no success expected"), json => failed = json));
 			Assert.Contains ("Context is null", failed.ToString ());
-			CCReadyUI.InitializeDortaLio (null, new CometChatCallback (null, null));
+			CCReadyUI.InitializeCometChat (null, new CometChatCallback (null, null));
 		}
 
 		[Fact] // E1: launching before a successful init is refused by the library
 		public void LaunchBeforeInitThrows ()
 		{
 			var activity = StartHost ();
-			Assert.Throws<Java.Lang.IllegalStateException> (() => CCReadyUI.LaunchDortaLio (activity, false, null));
+			Assert.Throws<Java.Lang.IllegalStateException> (() => CCReadyUI.LaunchCometChat (activity, false, null));
 			Assert.IsType<HostActivity> (AndroidHost.CurrentActivity);
 		}
 
@@ -49,13 +49,13 @@ namespace Traveller.Tests.Chat {
 		public void LaunchPutsTheChatIdUnderTheIntentExtraKeys ()
 		{
 			var activity = StartHost ();
-			CCReadyUI.InitializeDortaLio (activity, new CometChatCallback (null, null));
-			CCReadyUI.LaunchDortaLio (activity, false, "42", true, true, null);
+			CCReadyUI.InitializeCometChat (activity, new CometChatCallback (null, null));
+			CCReadyUI.LaunchCometChat (activity, false, "42", true, true, null);
 			var group = (ChatScreen) AndroidHost.CurrentActivity;
 			Assert.Equal ("42", group.Intent.GetStringExtra (Extras.GroupId));
 			Assert.True (group.Intent.GetBooleanExtra (Extras.CloseWindowEnabled, false));
 
-			CCReadyUI.LaunchDortaLio (group, false, "7", false, null);
+			CCReadyUI.LaunchCometChat (group, false, "7", false, null);
 			var buddy = (ChatScreen) AndroidHost.CurrentActivity;
 			Assert.Equal ("7", buddy.Intent.GetStringExtra (Extras.BuddyId));
 			Assert.Null (buddy.Intent.GetStringExtra (Extras.GroupId));

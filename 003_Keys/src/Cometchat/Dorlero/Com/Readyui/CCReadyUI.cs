@@ -3,16 +3,16 @@ using Java.Interop;
 using System;
 using Com.Dorlero.Interfaces;
 
-namespace Dortalio.Dorlero.Com.Readyui
+namespace Cometchat.Dorlero.Com.Readyui
 {
     /// <summary>
     /// Implements the listener interface so Java code can call OnButtonClick on instances of this
     /// class.
     /// </summary>
-    [Register("dortalio/dorlero/com/readyui/CCReadyUI", DoNotGenerateAcw = true)]
+    [Register("cometchat/dorlero/com/readyui/CCReadyUI", DoNotGenerateAcw = true)]
     public class CCReadyUI : Java.Lang.Object, IOnAlertDialogButtonClickListener
     {
-        internal static readonly JniPeerMembers _members = new XAPeerMembers("dortalio/dorlero/com/readyui/CCReadyUI", typeof(CCReadyUI));
+        internal static readonly JniPeerMembers _members = new XAPeerMembers("cometchat/dorlero/com/readyui/CCReadyUI", typeof(CCReadyUI));
 
         /// <summary>
         /// Delegates are cached in static fields so each is created once and stays reachable while
@@ -108,15 +108,15 @@ namespace Dortalio.Dorlero.Com.Readyui
         /// A null argument is passed to Java as a null reference. A non-null callbacks object must
         /// derive from Java.Lang.Object, or the cast throws InvalidCastException.
         /// </summary>
-        [Register("initializeDortaLio", "(Landroid/content/Context;Lcom/dorlero/interfaces/Callbacks;)V", "")]
-        public static unsafe void InitializeDortaLio(Android.Content.Context p0, ICallbacks p1)
+        [Register("initializeCometChat", "(Landroid/content/Context;Lcom/dorlero/interfaces/Callbacks;)V", "")]
+        public static unsafe void InitializeCometChat(Android.Content.Context p0, ICallbacks p1)
         {
             try
             {
                 JniArgumentValue* args = stackalloc JniArgumentValue[2];
                 args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 args[1] = new JniArgumentValue(p1 == null ? IntPtr.Zero : ((Java.Lang.Object)p1).Handle);
-                _members.StaticMethods.InvokeVoidMethod("initializeDortaLio.(Landroid/content/Context;Lcom/dorlero/interfaces/Callbacks;)V", args);
+                _members.StaticMethods.InvokeVoidMethod("initializeCometChat.(Landroid/content/Context;Lcom/dorlero/interfaces/Callbacks;)V", args);
             }
             finally
             {
@@ -127,8 +127,8 @@ namespace Dortalio.Dorlero.Com.Readyui
         /// The three overloads differ only in their JNI signatures. The signature string alone
         /// selects which Java method runs.
         /// </summary>
-        [Register("launchDortaLio", "(Landroid/app/Activity;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", "")]
-        public static unsafe void LaunchDortaLio(Android.App.Activity p0, bool p1, ILaunchCallbacks p2)
+        [Register("launchCometChat", "(Landroid/app/Activity;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", "")]
+        public static unsafe void LaunchCometChat(Android.App.Activity p0, bool p1, ILaunchCallbacks p2)
         {
             try
             {
@@ -136,7 +136,7 @@ namespace Dortalio.Dorlero.Com.Readyui
                 args[0] = new JniArgumentValue(p0 == null ? IntPtr.Zero : p0.Handle);
                 args[1] = new JniArgumentValue(p1);
                 args[2] = new JniArgumentValue(p2 == null ? IntPtr.Zero : ((Java.Lang.Object)p2).Handle);
-                _members.StaticMethods.InvokeVoidMethod("launchDortaLio.(Landroid/app/Activity;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", args);
+                _members.StaticMethods.InvokeVoidMethod("launchCometChat.(Landroid/app/Activity;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", args);
             }
             finally
             {
@@ -147,8 +147,8 @@ namespace Dortalio.Dorlero.Com.Readyui
         /// p3 and p4 are passed in the same order as the two Z entries in the signature. Swapping
         /// them still compiles but sends the wrong flags.
         /// </summary>
-        [Register("launchDortaLio", "(Landroid/app/Activity;ZLjava/lang/String;ZZLcom/dorlero/interfaces/LaunchCallbacks;)V", "")]
-        public static unsafe void LaunchDortaLio(Android.App.Activity p0, bool p1, string p2, bool p3, bool p4, ILaunchCallbacks p5)
+        [Register("launchCometChat", "(Landroid/app/Activity;ZLjava/lang/String;ZZLcom/dorlero/interfaces/LaunchCallbacks;)V", "")]
+        public static unsafe void LaunchCometChat(Android.App.Activity p0, bool p1, string p2, bool p3, bool p4, ILaunchCallbacks p5)
         {
             // Created before the try so the finally block always releases this local reference,
             // even if the call throws. Local references are a limited per-frame resource.
@@ -162,7 +162,7 @@ namespace Dortalio.Dorlero.Com.Readyui
                 args[3] = new JniArgumentValue(p3);
                 args[4] = new JniArgumentValue(p4);
                 args[5] = new JniArgumentValue(p5 == null ? IntPtr.Zero : ((Java.Lang.Object)p5).Handle);
-                _members.StaticMethods.InvokeVoidMethod("launchDortaLio.(Landroid/app/Activity;ZLjava/lang/String;ZZLcom/dorlero/interfaces/LaunchCallbacks;)V", args);
+                _members.StaticMethods.InvokeVoidMethod("launchCometChat.(Landroid/app/Activity;ZLjava/lang/String;ZZLcom/dorlero/interfaces/LaunchCallbacks;)V", args);
             }
             finally
             {
@@ -170,8 +170,8 @@ namespace Dortalio.Dorlero.Com.Readyui
             }
         }
 
-        [Register("launchDortaLio", "(Landroid/app/Activity;ZLjava/lang/String;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", "")]
-        public static unsafe void LaunchDortaLio(Android.App.Activity p0, bool p1, string p2, bool p3, ILaunchCallbacks p4)
+        [Register("launchCometChat", "(Landroid/app/Activity;ZLjava/lang/String;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", "")]
+        public static unsafe void LaunchCometChat(Android.App.Activity p0, bool p1, string p2, bool p3, ILaunchCallbacks p4)
         {
             IntPtr native_p2 = JNIEnv.NewString(p2);
             try
@@ -182,7 +182,7 @@ namespace Dortalio.Dorlero.Com.Readyui
                 args[2] = new JniArgumentValue(native_p2);
                 args[3] = new JniArgumentValue(p3);
                 args[4] = new JniArgumentValue(p4 == null ? IntPtr.Zero : ((Java.Lang.Object)p4).Handle);
-                _members.StaticMethods.InvokeVoidMethod("launchDortaLio.(Landroid/app/Activity;ZLjava/lang/String;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", args);
+                _members.StaticMethods.InvokeVoidMethod("launchCometChat.(Landroid/app/Activity;ZLjava/lang/String;ZLcom/dorlero/interfaces/LaunchCallbacks;)V", args);
             }
             finally
             {

@@ -2,13 +2,13 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-namespace Dortalio.Dorlero.Com.Readyui
+namespace Cometchat.Dorlero.Com.Readyui
 {
     /// <summary>
     /// Binds an existing Java class. No Java wrapper is generated, so members must match that class
     /// exactly.
     /// </summary>
-    [Register("dortalio/dorlero/com/readyui/BuildConfig", DoNotGenerateAcw = true)]
+    [Register("cometchat/dorlero/com/readyui/BuildConfig", DoNotGenerateAcw = true)]
     public sealed class BuildConfig : Java.Lang.Object
     {
         /// <summary>
@@ -16,7 +16,7 @@ namespace Dortalio.Dorlero.Com.Readyui
         /// values until they are rebuilt.
         /// </summary>
         [Register("APPLICATION_ID")]
-        public const string ApplicationId = "dortalio.dorlero.com.readyui";
+        public const string ApplicationId = "cometchat.dorlero.com.readyui";
 
         [Register("BUILD_TYPE")]
         public const string BuildType = "debug";
@@ -44,7 +44,7 @@ namespace Dortalio.Dorlero.Com.Readyui
             }
         }
 
-        internal static readonly JniPeerMembers _members = new XAPeerMembers("dortalio/dorlero/com/readyui/BuildConfig", typeof(BuildConfig));
+        internal static readonly JniPeerMembers _members = new XAPeerMembers("cometchat/dorlero/com/readyui/BuildConfig", typeof(BuildConfig));
 
         internal static IntPtr class_ref
         {
