@@ -240,8 +240,7 @@ namespace Adapters {
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The created holder's handle goes back to Java as a local reference. The RecyclerView
 			// then keeps its own reference to the holder.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnCreateHeaderViewHolder (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnCreateHeaderViewHolder (p0));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='adapters']/class[@name='GroupMessageAdapter']/method[@name='onCreateHeaderViewHolder' and count(parameter)=1 and parameter[1][@type='android.view.ViewGroup']]"
@@ -271,8 +270,7 @@ namespace Adapters {
 			var p0 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// p1 is the view type chosen for the row. It is passed through unchanged, so the Java
 			// side decides which layout each type inflates.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnCreateViewHolder (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnCreateViewHolder (p0, p1));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='adapters']/class[@name='GroupMessageAdapter']/method[@name='onCreateViewHolder' and count(parameter)=2 and parameter[1][@type='android.view.ViewGroup'] and parameter[2][@type='int']]"
@@ -447,13 +445,13 @@ namespace Adapters {
 			{
 				// GetObjectClass returns a local reference. It is promoted to a global reference
 				// so it outlives this call, and then the local one is deleted.
-				IntPtr jlc = JNIEnv.GetObjectClass (Handle);
-				this.class_ref = JNIEnv.NewGlobalRef (jlc);
-				JNIEnv.DeleteLocalRef (jlc);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 		/// <summary>
-		/// This callback machinery sits on the outer adapter's scope. It lets a managed class that
+		/// Named in IRetryCallback's Register attribute. It lets a managed class that
 		/// implements IRetryCallback receive onRetryClicked from Java.
 		/// </summary>
 		static Delegate cb_onRetryClicked_J;

@@ -39,8 +39,7 @@ namespace Cometchat.Dorlero.Com.Readyui
         {
             get
             {
-                bool value = _members.StaticFields.GetBooleanValue("DEBUG.Z");
-                return value;
+                return _members.StaticFields.GetBooleanValue("DEBUG.Z");
             }
         }
 
