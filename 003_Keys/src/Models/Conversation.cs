@@ -16,31 +16,31 @@ namespace Models
 	public class Conversation : global::Com.Dorlero.Orm.SugarRecord {
 
 
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_AVTAR_URL']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_AVTAR_URL']"
 		[Register ("COLUMN_AVTAR_URL")]
 		public const string ColumnAvtarUrl = (string) "avtar_url";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_BUDDY_ID']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_BUDDY_ID']"
 		[Register ("COLUMN_BUDDY_ID")]
 		public const string ColumnBuddyId = (string) "buddy_id";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_CHATROOM_ID']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_CHATROOM_ID']"
 		[Register ("COLUMN_CHATROOM_ID")]
 		public const string ColumnChatroomId = (string) "chatroom_id";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_CONVERSATION_ID']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_CONVERSATION_ID']"
 		[Register ("COLUMN_CONVERSATION_ID")]
 		public const string ColumnConversationId = (string) "conversation_id";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_LAST_MESSAGE']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_LAST_MESSAGE']"
 		[Register ("COLUMN_LAST_MESSAGE")]
 		public const string ColumnLastMessage = (string) "last_message";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_NAME']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_NAME']"
 		[Register ("COLUMN_NAME")]
 		public const string ColumnName = (string) "name";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_TIMESTAMP']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_TIMESTAMP']"
 		[Register ("COLUMN_TIMESTAMP")]
 		public const string ColumnTimestamp = (string) "timestamp";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_UNREAD_COUNT']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='COLUMN_UNREAD_COUNT']"
 		[Register ("COLUMN_UNREAD_COUNT")]
 		public const string ColumnUnreadCount = (string) "unread_count";
-		// Metadata.xml XPath class reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='TABLE_NAME']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='TABLE_NAME']"
 		[Register ("TABLE_NAME")]
 		public static string TableName {
 			get {
@@ -237,7 +237,7 @@ namespace Models
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='AllConversationQuery']"
+		// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Conversation']/method[@name='getAllConversationQuery' and count(parameter)=0]"
 		public static unsafe string AllConversationQuery {
 			[Register ("getAllConversationQuery", "()Ljava/lang/String;", "GetGetAllConversationQueryHandler")]
 			get {
@@ -251,7 +251,7 @@ namespace Models
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='AllConversations']"
+		// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Conversation']/method[@name='getAllConversations' and count(parameter)=0]"
 		public static unsafe global::System.Collections.Generic.IList<Conversation> AllConversations {
 			[Register ("getAllConversations", "()Ljava/util/List;", "GetGetAllConversationsHandler")]
 			get {
@@ -265,7 +265,7 @@ namespace Models
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='IsConverSationAvailable']"
+		// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Conversation']/method[@name='isConverSationAvailable' and count(parameter)=0]"
 		public static unsafe bool IsConverSationAvailable {
 			[Register ("isConverSationAvailable", "()Z", "GetIsConverSationAvailableHandler")]
 			get {
@@ -279,7 +279,7 @@ namespace Models
 			}
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='models']/class[@name='Conversation']/field[@name='UnreadConversationCount']"
+		// Metadata.xml XPath method reference: path="/api/package[@name='models']/class[@name='Conversation']/method[@name='getUnreadConversationCount' and count(parameter)=0]"
 		public static unsafe int UnreadConversationCount {
 			[Register ("getUnreadConversationCount", "()I", "GetGetUnreadConversationCountHandler")]
 			get {
