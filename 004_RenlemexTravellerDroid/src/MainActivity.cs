@@ -108,7 +108,7 @@ namespace Renlemex.Traveller.Droid
 
             // Notification channels exist from API 26 on, so the channel id and name are only set
             // there.
-            if ((int)Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 FirebasePushNotificationManager.DefaultNotificationChannelId = "DefaultChannel";
                 FirebasePushNotificationManager.DefaultNotificationChannelName = "General";

@@ -43,7 +43,7 @@ namespace Renlemex.Traveller.Droid.DependencyServices
                 Uri uri;
 
                 // For build version N or greater than N
-                if ((int)Android.OS.Build.VERSION.SdkInt >= 24)
+                if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.N)
                 {
                     uri = FileProvider.GetUriForFile(Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext, "com.renlemex.traveller.fileprovider", file);
                     intent.AddFlags(ActivityFlags.GrantReadUriPermission);

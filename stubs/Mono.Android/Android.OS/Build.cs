@@ -1,7 +1,7 @@
 // Stand-in for android.os.Build: the device's identity and API level, which a run may set.
 namespace Android.OS {
 	public enum BuildVersionCodes {
-		Kitkat = 19, Lollipop = 21, M = 23, NMr1 = 25, O = 26, P = 28
+		Kitkat = 19, Lollipop = 21, M = 23, N = 24, NMr1 = 25, O = 26, P = 28
 	}
 
 	public static class Build {
