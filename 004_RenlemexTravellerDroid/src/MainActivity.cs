@@ -116,21 +116,21 @@ namespace Renlemex.Traveller.Droid
 
             // The "message" category shows Reply and Forward actions, both of which bring the app
             // to the foreground.
-            var actions1 = new List<NotificationUserAction>();
-            actions1.Add(new NotificationUserAction("Reply", "Reply", NotificationActionType.Foreground));
-            actions1.Add(new NotificationUserAction("Forward", "Forward", NotificationActionType.Foreground));
-            NotificationUserCategory category1 = new NotificationUserCategory("message", actions1, NotificationCategoryType.Default);
+            var messageActions = new List<NotificationUserAction>();
+            messageActions.Add(new NotificationUserAction("Reply", "Reply", NotificationActionType.Foreground));
+            messageActions.Add(new NotificationUserAction("Forward", "Forward", NotificationActionType.Foreground));
+            NotificationUserCategory messageCategory = new NotificationUserCategory("message", messageActions, NotificationCategoryType.Default);
 
             // The "request" category shows Accept and Reject actions, which do not open the app by
             // themselves.
-            var actions2 = new List<NotificationUserAction>();
-            actions2.Add(new NotificationUserAction("Accept", "Accept", NotificationActionType.Default, "check"));
-            actions2.Add(new NotificationUserAction("Reject", "Reject", NotificationActionType.Default, "cancel"));
-            NotificationUserCategory category2 = new NotificationUserCategory("request", actions2, NotificationCategoryType.Default);
+            var requestActions = new List<NotificationUserAction>();
+            requestActions.Add(new NotificationUserAction("Accept", "Accept", NotificationActionType.Default, "check"));
+            requestActions.Add(new NotificationUserAction("Reject", "Reject", NotificationActionType.Default, "cancel"));
+            NotificationUserCategory requestCategory = new NotificationUserCategory("request", requestActions, NotificationCategoryType.Default);
 
             // Both categories must be registered here so incoming pushes can refer to them by
             // name.
-            FirebasePushNotificationManager.Initialize(this, new[] { category1, category2 }, false, true, false);
+            FirebasePushNotificationManager.Initialize(this, new[] { messageCategory, requestCategory }, false, true, false);
 
             //Create notification channel
             NotificationCenter.CreateNotificationChannel();
@@ -298,7 +298,7 @@ namespace Renlemex.Traveller.Droid
         }
 
         [Conditional("DEBUG")]
-        void DisplayCrashReportsa()
+        void DisplayCrashReport()
         {
         }
 

@@ -6,7 +6,7 @@ namespace Renlemex.Traveller.Droid.DependencyServices
     {
         // Instagram drops shared text, so the caption is left on the clipboard for the user to
         // paste.
-        void CopyToClipbroad(string content)
+        void CopyToClipboard(string content)
         {
             var clipboard = (ClipboardManager)Plugin.CurrentActivity.CrossCurrentActivity.Current.AppContext.GetSystemService(Context.ClipboardService);
             clipboard.PrimaryClip = ClipData.NewPlainText("Instagram", content);

@@ -24,7 +24,7 @@ namespace Renlemex.Traveller.Droid.DependencyServices
         {
             ShareInsTaskCompletion = new TaskCompletionSource<bool>();
 
-            CopyToClipbroad(content);
+            CopyToClipboard(content);
 
             CreateShareInstagram(path, content);
 
