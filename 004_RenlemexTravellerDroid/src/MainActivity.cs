@@ -81,7 +81,6 @@ namespace Renlemex.Traveller.Droid
             Android.Glide.Forms.Init(this);
 
             /* Fast Image Cache */
-            var imageService = ImageService.Instance;
             // Callbacks run on the UI thread so image-loaded handlers can touch views directly.
             var config = new Configuration
             {
@@ -94,7 +93,7 @@ namespace Renlemex.Traveller.Droid
                     AutomaticDecompression = (System.Net.DecompressionMethods.GZip | System.Net.DecompressionMethods.Deflate)
                 }),
             };
-            imageService.Initialize(config);
+            ImageService.Instance.Initialize(config);
 
             // Passing the caching factory makes every map marker icon go through the Id-keyed
             // cache.
@@ -268,10 +267,9 @@ namespace Renlemex.Traveller.Droid
             {
                 using (TypedValue typedValue = new TypedValue())
                 {
-                    var theme = Theme;
                     // If the theme does not define colorPrimaryDark, the status bar colour stays
                     // unchanged.
-                    if (theme.ResolveAttribute(Resource.Attribute.colorPrimaryDark, typedValue, true))
+                    if (Theme.ResolveAttribute(Resource.Attribute.colorPrimaryDark, typedValue, true))
                     {
                         Android.Graphics.Color colorPrimaryDark = new Android.Graphics.Color(typedValue.Data);
                         SetStatusBarColor(colorPrimaryDark);
