@@ -393,8 +393,7 @@ namespace Com.Cytelix.Mobile.Connect.Service {
 		{
 			global::Com.Cytelix.Mobile.Connect.Service.ConnectService __this = global::Java.Lang.Object.GetObject<global::Com.Cytelix.Mobile.Connect.Service.ConnectService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Content.Intent? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OnBind (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OnBind (p0));
 		}
 #pragma warning restore 0169
 
